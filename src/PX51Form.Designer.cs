@@ -1,0 +1,6 @@
+namespace GALSARIA
+{
+    public partial class PX51Form
+    {
+    }
+}
