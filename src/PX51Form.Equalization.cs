@@ -7,9 +7,6 @@ namespace GALSARIA
 
     public partial class PX51Form : Form
     {
-        public bool VolEXpEQPassThru = false;
-        private PX51Effects editSettings;
-        private PX5DSP pxDSP;
 
         #region VolExp LP Callback
         /// <summary>
