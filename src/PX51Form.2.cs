@@ -241,10 +241,10 @@ namespace GALSARIA
             {
                 SetPanelStatusText(@"Checking for new versions...");
                 var wc = new WebClient();
-                wc.Credentials = new NetworkCredential(Settings.Default.HeadsetUpdateUserID, Settings.Default.HeadsetUpdatePassword);
+                wc.Credentials = new NetworkCredential(Properties.Settings.Default.HeadsetUpdateUserID, Properties.Settings.Default.HeadsetUpdatePassword);
                 const string cFilename = @"/ASEVersion.xml";
 
-                Byte[] versionXML = wc.DownloadData(new Uri(Settings.Default.ftpIPAddress + cFilename));
+                Byte[] versionXML = wc.DownloadData(new Uri(Properties.Settings.Default.ftpIPAddress + cFilename));
 
                 var serializer = new XmlSerializer(typeof (DefaultSettingsManifest));
                 var settings = (DefaultSettingsManifest) serializer.Deserialize(new MemoryStream(versionXML));
@@ -358,11 +358,11 @@ namespace GALSARIA
             }
             else
             {
-                Settings.Default.InstallDirectory = installLocation;
-                Settings.Default.Save();
+                Properties.Settings.Default.InstallDirectory = installLocation;
+                Properties.Settings.Default.Save();
             }
 
-            InstallDirectory = Settings.Default.InstallDirectory;
+            InstallDirectory = Properties.Settings.Default.InstallDirectory;
             // The folder names are added without a separator, so InstallDirectory has to end in a
             // path separator for these to land inside it.
             SavedPresetsDirectory = InstallDirectory + @"SavedPresets";

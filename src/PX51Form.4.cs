@@ -610,7 +610,7 @@ namespace GALSARIA
 				SetPanelStatusText("Restoring " + CurrentDeviceName + " presets from image");
 
 				Settings settings = Settings.SettingsXMLInit(registerImageFileName);
-				if ((settings.Description != "Saved " + CurrentDeviceName + " preset image") || settings.Setting.Length != 1 || settings.Setting[0].stringArray.Length != 0xFF40 || Convert.ToInt32(settings.Setting[0].address) != 0x40)
+				if ((settings.Description != "Saved " + CurrentDeviceName + " preset image") || settings.Setting.Length != 1 || settings.Setting[0].stringArray.Length != 0xFF80 || Convert.ToInt32(settings.Setting[0].address) != 0x40)
 				{
 					MessageBoxEx.Show("This file does not appear to be a valid preset image", "Invalid preset image", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					SetPanelStatusText("Aborting restore presets operation");

@@ -476,9 +476,9 @@ namespace GALSARIA
             {
                 case "btnSaveGamePreset_":
                 case "btnSaveGamePreset":
-                    // Both game save buttons take the name from cbGamePreset_. The chat/mic and
-                    // global saves below follow the same pattern.
-                    presetName = cbGamePreset_.Text.Trim();
+                    // Each save button takes the name from its own panel's combo, as the delete
+                    // buttons do. The chat/mic and global saves below follow the same pattern.
+                    presetName = (b.Name == "btnSaveGamePreset" ? cbGamePreset : cbGamePreset_).Text.Trim();
 
                     PX51GameEffects fx = new PX51GameEffects(currentEffectsSettings); 
                     PX51GuiPreset.GALSARIA_GUI_Game_Effects gameGUI = new PX51GuiPreset.GALSARIA_GUI_Game_Effects(presetName);
@@ -501,7 +501,7 @@ namespace GALSARIA
                     break;
                 case "btnSaveChatMicPreset_":
                 case "btnSaveChatMicPreset":
-                    presetName = cbChatMicPreset_.Text.Trim();
+                    presetName = (b.Name == "btnSaveChatMicPreset" ? cbChatMicPreset : cbChatMicPreset_).Text.Trim();
 
                     PX51ChatMicEffects effect = new PX51ChatMicEffects(currentEffectsSettings);   
                     PX51GuiPreset.GALSARIA_GUI_ChatMic_Effects chatmicGUI = new PX51GuiPreset.GALSARIA_GUI_ChatMic_Effects(presetName);
@@ -524,7 +524,7 @@ namespace GALSARIA
                     break;
                 case "btnSaveGlobalPreset_":
                 case "btnSaveGlobalPreset":
-                    presetName = cbGlobalPreset_.Text.Trim();
+                    presetName = (b.Name == "btnSaveGlobalPreset" ? cbGlobalPreset : cbGlobalPreset_).Text.Trim();
 
                     PX51GlobalEffects feffect = new PX51GlobalEffects(currentEffectsSettings);
 
@@ -569,8 +569,8 @@ namespace GALSARIA
         private void cbPresets_ValueChanged(Object sender, System.EventArgs e)
         {
             ComboBox cb = (ComboBox)sender;
-            // Presets are loaded using the ".Xml" extension, while deletion uses ".xml".
-            String presetName = SavedPresetsDirectory + "\\" + cb.Text + ".Xml";
+            // Presets are loaded with the ".xml" extension they are saved and deleted with.
+            String presetName = SavedPresetsDirectory + "\\" + cb.Text + ".xml";
 
             switch (cb.Name)
             {

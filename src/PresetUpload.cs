@@ -639,7 +639,7 @@ namespace GALSARIA
             PresetManager.ComboItems item = (PresetManager.ComboItems)cbUploadPreset.SelectedItem;
             _presetType = item.Type;
 
-            UploadFilePath = PX51Form.SavedPresetsDirectory + "\\" + (string)cbUploadPreset.Text + ".Xml";
+            UploadFilePath = PX51Form.SavedPresetsDirectory + "\\" + (string)cbUploadPreset.Text + ".xml";
             txtTitle.Text = cbUploadPreset.Text;
         }
 
