@@ -467,7 +467,7 @@ namespace GALSARIA
             {
             }
 
-            if (fnList != null && fnList.Length > 1)
+            if (fnList != null && fnList.Length > 0)
             {
                 Array.Sort(fnList);
                 return (fnList[fnList.Length - 1]);
