@@ -653,8 +653,8 @@ namespace GALSARIA
         {
             ELSAVIATrackBar elsavia = (ELSAVIATrackBar)sender;
             int Value1 = 0;
-            double lp = 0;
-            double hp = 0;
+            SinglePrec lp;
+            SinglePrec hp;
             float freq = 0;
             Trace.WriteLine("elsaviaCompressorFilter_ValueChanged:" + value.ToString());
 

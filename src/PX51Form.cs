@@ -127,13 +127,12 @@ namespace GALSARIA
         bool voicePromptCancelWarning = false;
 
         /// <summary>
-        /// One field per compressor. They stay null until they are created, so every use has to
-        /// check for null or run after creation.
+        /// One field per compressor. They stay all zero until they are first set.
         /// </summary>
-        private SPEqualizer compressor1 = null ;
-        private SPEqualizer compressor2 = null;
-        private SPEqualizer compressor3 = null;
-        private SPEqualizer compressor4 = null;
+        private SPEqualizer compressor1;
+        private SPEqualizer compressor2;
+        private SPEqualizer compressor3;
+        private SPEqualizer compressor4;
 
         /// <summary>
         /// Arrays that collect the per-notch controls so the eight notch filters can be handled in

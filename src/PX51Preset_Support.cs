@@ -1327,11 +1327,7 @@ namespace GALSARIA
             add(PX51DSPEffects_Addresses.micVolume1, (int)(&effects.micVolume1), sizeof(Volume) / 4);
             add(PX51DSPEffects_Addresses.micVolume2, (int)(&effects.micVolume2), sizeof(Volume) / 4);
 
-            // This uses the mainMixer field for the micMainMix key, so both keys map to the same
-            // offset and length.
-            add(PX51DSPEffects_Addresses.micMainMix, (int)(&effects.mainMixer), sizeof(MainMix) / 4);
-            // The block length comes from mainMixer, but these sub-entries take their addresses
-            // from micMainMix.
+            add(PX51DSPEffects_Addresses.micMainMix, (int)(&effects.micMainMix), sizeof(MicMainMix) / 4);
             add(PX51DSPEffects_Addresses.micMainMix_MicPost, (int)(&effects.micMainMix.MicMonitorPost), 1);
             add(PX51DSPEffects_Addresses.micMainMix_MicPre, (int)(&effects.micMainMix.MicMonitorPre), 1);
 

@@ -1378,8 +1378,8 @@ namespace GALSARIA
 				double respO = Math.Floor(aRes0+0.5);
 
 				// Order matches the other filters: the three feed-forward terms, then the two
-				// feedback terms.
-				dp = new DoublePrec(res1, res0, resI, resp, respO);
+				// feedback terms. *256 takes the 2^31 scale to their 2^39.
+				dp = new DoublePrec(res1*256.0, res0*256.0, resI*256.0, resp*256.0, respO*256.0);
 			}
 		}
 
