@@ -211,7 +211,7 @@ namespace GALSARIA
 
 
             // Connection settings for the registration database, used by the lookup below.
-            String sPath = "server=203.0.113.10;database=selrimex;uid=<DB_USER>;pwd=<DB_PASSWORD>;";
+            String sPath = GALSARIA.Properties.Settings.Default.PortalDatabaseConnection;
 
             SqlConnection sql = new SqlConnection(sPath);
 

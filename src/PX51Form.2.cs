@@ -202,6 +202,10 @@ namespace GALSARIA
 
         private void CheckRegistration()
         {
+            if (String.IsNullOrWhiteSpace(GALSARIA.Properties.Settings.Default.userEmail))
+            {
+                new CredentialsForm().ShowDialog(this);
+            }
         }
 
         private void versionCheck_DoWork(object sender, DoWorkEventArgs e)

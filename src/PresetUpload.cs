@@ -16,8 +16,8 @@ namespace GALSARIA
 {
     public partial class PresetUpload : Form
     {
-        private string connStr = "server=203.0.113.10;database=selrimex;uid=webuser;pwd=YOUR_PASSWORD;";
-        private string connStrMySQL = "server=203.0.113.11;Database=live_selrimex;Uid=db_preset;Pwd=YOUR_PASSWORD;CheckParameters=False";
+        private string connStr = GALSARIA.Properties.Settings.Default.PortalDatabaseConnection;
+        private string connStrMySQL = GALSARIA.Properties.Settings.Default.PresetDatabaseConnection;
         private string userEmail = "";
         private int _presetType = -1;
 
@@ -189,7 +189,7 @@ namespace GALSARIA
                 using (MemoryStream ms = new MemoryStream())
                 {
                     // zip preset file
-                    using (ZipFile zip = new ZipFile())
+                    using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
                     {
                         try
                         {
@@ -439,7 +439,7 @@ namespace GALSARIA
                 }
                 catch (Exception e)
                 {
-                    if (conn.State == ConnectionState.Open)
+                    if (conn.State == System.Data.ConnectionState.Open)
                     {
                         conn.Close();
                     }
@@ -549,7 +549,7 @@ namespace GALSARIA
                 }
                 catch (Exception e)
                 {
-                    if (conn.State == ConnectionState.Open)
+                    if (conn.State == System.Data.ConnectionState.Open)
                     {
                         conn.Close();
                     }

@@ -12,8 +12,8 @@ namespace GALSARIA
     /// </summary>
     class SQLQueries
     {
-        private static string connStr = "server=203.0.113.10;database=selrimex;uid=<db-user>;pwd=<db-password>;";
-        private static string connStrMySQL = "server=203.0.113.20;Database=live_selrimex;Uid=<db-user>;Pwd=<db-password>;CheckParameters=False";
+        private static string connStr = GALSARIA.Properties.Settings.Default.PortalDatabaseConnection;
+        private static string connStrMySQL = GALSARIA.Properties.Settings.Default.PresetDatabaseConnection;
 
         /// <summary>
         /// Returns the account number for the e-mail, or 0 when the server cannot be opened, no
