@@ -6,7 +6,6 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using JabraClassLib;
 using GALSARIA;
 
 namespace GALSARIA

@@ -2,16 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GALSARIA.DSP;
-using GALSARIA.Utils;
-using GALSARIA.DSP.Plugin;
-using GALSARIA.Collections;
-using ELSAVIAKnob2;
-using ELSAVIALineDrawing;
-using GALSARIA.Controls3;
 using System.Drawing.Drawing2D;
-using GALSARIA.Specialized;
-using GALSARIA.DSP.Topography;
 using Ionic.Zip;
 
 namespace GALSARIA {

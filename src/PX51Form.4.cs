@@ -363,14 +363,14 @@ namespace GALSARIA
 			int min = 0;
 			int value = 0;
 
-			ELSAVIATrackBar trackBar = (ELSAVIATrackBar)sender;
+			ELSAVIATrackBar trackBar = sender as ELSAVIATrackBar;
 
 			if (sender is ELSAVIAKnob2)
 			{
 				displayName = ((ELSAVIAKnob2)sender).Name;
 				max = (int)((ELSAVIAKnob2)sender).MaxValue;
 				min = (int)((ELSAVIAKnob2)sender).MinValue;
-				value = trackBar.Value;
+				value = (int)((ELSAVIAKnob2)sender).Value;
 			}
 			else if (sender is ELSAVIATrackBar)
 			{

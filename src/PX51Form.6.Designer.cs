@@ -1,3 +1,5 @@
+using CustomControls = GALSARIA;
+
 namespace GALSARIA
 {
     public partial class PX51Form: System.Windows.Forms.Form

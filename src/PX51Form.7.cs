@@ -5,8 +5,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Net.Mail;
-using AdvancedTools;
-using NetworkConfigurationClient;
 using Ionic.Zip;
 using System.Xml.Serialization;
 

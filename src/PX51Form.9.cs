@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using SoundEditor;
-using ASELib;
-using ASELib.DataClasses;
 
 namespace GALSARIA
 {

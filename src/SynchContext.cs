@@ -1,4 +1,3 @@
-using GALSARIA.Controls;
 using System;
 using System.Threading;
 
