@@ -209,7 +209,8 @@ namespace GALSARIA
             get { return micMuteEnable; }
         }
         /// <summary>
-        /// Defaults to 1 until a 65-byte report supplies byte 39; the XP7 path never sets it.
+        /// Defaults to 1 until a report supplies it (byte 39 of the 65-byte report, byte 17 of the
+        /// XP7 report).
         /// </summary>
         private byte micMuteEnable = 1;
 
@@ -303,9 +304,7 @@ namespace GALSARIA
                 CurrentChatMicEffect = (receiveData[27]);
                 PreviousChatMicEffect = (receiveData[28]);
 
-                // Console mode is taken from byte 24, the same byte that supplies the low half of
-                // the programmable pot above, so any nonzero low byte reads as Xbox mode.
-                xBoxMode = (((receiveData[24] > 0) ? true : false));
+                xBoxMode = (((receiveData[40] > 0) ? true : false));
 
                 softwareVersion = ((char)receiveData[29]).ToString() +
                     ((char)receiveData[30]).ToString() + "." +
@@ -323,7 +322,7 @@ namespace GALSARIA
                 MainButton = ((receiveData[38] > 0) ? true : false);
                 // Kept as the raw byte instead of a flag, so callers see the exact value sent.
                 micMuteEnable = receiveData[39];
-                // Byte 40 is skipped; operating modes come from byte 41.
+                // Operating modes come from byte 41.
                 operatingModes = receiveData[41];
                 SurroundAnglesButton = ((receiveData[42] > 0) ? true : false);
                 SurroundSoundButton = ((receiveData[43] > 0) ? true : false);
@@ -372,6 +371,7 @@ namespace GALSARIA
 
                 GameChatState = receiveData[15];
                 PC_SPeaker_Mode = receiveData[16];
+                micMuteEnable = receiveData[17];
 
                 softwareVersion = ((char)receiveData[2]).ToString() +
                     ((char)receiveData[3]).ToString() + "." +

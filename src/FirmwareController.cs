@@ -760,7 +760,7 @@ namespace GALSARIA
             if (retVal)
             {
                 memoryRegionsDetected = 0;
-                for (int region = 4; region < 65; region += 9)
+                for (int region = 4; region + (int)MemoryRegion.MemoryRegionEnum.size <= 65; region += 9)
                 {
                     MemoryRegion mr = new MemoryRegion(bytesRead, region);
                     if (mr.Type == MemoryRegion.MemoryRegionType.MEMORY_REGION_END) 
