@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 using System.Diagnostics;
 using System.Media;
-using System.Windows;
 
 
 namespace GALSARIA
@@ -906,7 +905,7 @@ namespace GALSARIA
 
 		private void btnFindVoiceFile_Click(object sender, EventArgs e)
 		{
-			odOpen.InitialDirectory = this.DownloadDirectory;
+			odOpen.InitialDirectory = DownloadDirectory;
 			odOpen.Filter = "VoicePrompt Files|*.mem|All files|*.*";
 			odOpen.FilterIndex = 1;
 			odOpen.RestoreDirectory = true;

@@ -672,7 +672,7 @@ namespace GALSARIA
             {
                 // The game list depends on the effects mode: headset presets in game menu mode,
                 // speaker presets otherwise.
-                PresetManager.PopulatePresetCombos((px51PresetSupport.EffectsMode == PX51Preset_Support.HeadsetEffectsMode.gameMenu) ? PX51PresetXML.PresetType.gameHeadset : PX51PresetXML.PresetType.gameSpeaker, cb, true);
+                PresetManager.PopulatePresetCombos((px51PresetSupport.EffectsMode == PX51Preset_Support.GALSARIA_Effects_Mode.EffectsHeadset) ? PX51PresetXML.PresetType.gameHeadset : PX51PresetXML.PresetType.gameSpeaker, cb, true);
             }
             else if (cb.Name == "cbGlobalPreset" || cb.Name == "cbGlobalPreset_")
             {

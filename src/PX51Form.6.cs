@@ -30,7 +30,7 @@ namespace GALSARIA
                 {
                     FTPController myFTPController = new FTPController(SetProgressBarValue, Properties.Settings.Default.HeadsetUpdateUserID, Properties.Settings.Default.HeadsetUpdatePassword, Properties.Settings.Default.ftpIPAddress, callerContext);
 
-                    string filter = "/" + this.CurrentDeviceName + "_defaultsettings*.*";
+                    string filter = "/" + CurrentDeviceName + "_defaultsettings*.*";
 
                     string[] result = myFTPController.listFTPDirectory(filter);
 
@@ -74,7 +74,7 @@ namespace GALSARIA
                                 throw new Exception("Unable to save firmware file to local storage:" + defaultSettings.Firmware.Value);
                             }
 
-                            this.firmwareHexFileName = this.DownloadDirectory + "\\" + defaultSettings.Firmware.Value;
+                            this.firmwareHexFileName = DownloadDirectory + "\\" + defaultSettings.Firmware.Value;
 
                             synchContext.Send(delegate { SetPanelStatusText("Saving Firmware: " + defaultSettings.Firmware.Value); }, null);
 
@@ -98,7 +98,7 @@ namespace GALSARIA
                                 throw new Exception("Unable to save settings local storage:" + defaultSettings.EEPromSettings.Value);
                             }
 
-                            this.eepromSettingsFilename = this.DownloadDirectory + "\\" + defaultSettings.EEPromSettings.Value;
+                            this.eepromSettingsFilename = DownloadDirectory + "\\" + defaultSettings.EEPromSettings.Value;
 
                             synchContext.Send(delegate { SetPanelStatusText("Completed settings download: " + defaultSettings.EEPromSettings.Value); }, null);
 
@@ -122,7 +122,7 @@ namespace GALSARIA
                                 throw new Exception("Unable to save voice prompt file to local storage:" + defaultSettings.VoicePrompt.Value);
                             }
 
-                            this.voicePromptFileName = this.DownloadDirectory + "\\" + defaultSettings.VoicePrompt.Value;
+                            this.voicePromptFileName = DownloadDirectory + "\\" + defaultSettings.VoicePrompt.Value;
 
                             synchContext.Send(delegate { SetPanelStatusText("Completed voice prompt download: " + defaultSettings.VoicePrompt.Value); }, null);
 
@@ -133,11 +133,12 @@ namespace GALSARIA
                         {
                             synchContext.Send(delegate { SetPanelStatusText("Starting firmware update: " + defaultSettings.Firmware.Value); }, null);
 
+                            firmwareDownloadComplete.Reset();
                             btnUpdateFirmware_Click(null, null);
 
                             synchContext.Send(delegate { SetPanelStatusText("Waiting for headset to reset...."); }, null);
 
-                            if (this.firmwareDownloadComplete.WaitOne(120000) == true)
+                            if (firmwareDownloadComplete.WaitOne(120000) == true)
                             {
                                 synchContext.Send(delegate { SetPanelStatusText("Completed firmware update: " + defaultSettings.Firmware.Value); }, null);
                             }
@@ -197,8 +198,8 @@ namespace GALSARIA
 
         private bool IsInDownloadDirectory(string fileName)
         {
-            string baseDir = Path.GetFullPath(this.DownloadDirectory + "\\");
-            string target = Path.GetFullPath(this.DownloadDirectory + "\\" + fileName);
+            string baseDir = Path.GetFullPath(DownloadDirectory + "\\");
+            string target = Path.GetFullPath(DownloadDirectory + "\\" + fileName);
             return target.Length > baseDir.Length && target.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase);
         }
         #region PX Main form events

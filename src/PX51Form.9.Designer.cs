@@ -84,7 +84,7 @@ namespace GALSARIA
             this.trkCompressor1Threshold.ForeColor = System.Drawing.Color.Black;
             this.trkCompressor1Threshold.IndentHeight = 6;
             this.trkCompressor1Threshold.LargeChange = 4;
-            this.trkCompressor1Threshold.Location = new System.Drawing.Point(this.deltaHeight, 15);
+            this.trkCompressor1Threshold.Location = new System.Drawing.Point(deltaHeight, 15);
             this.trkCompressor1Threshold.Maximum = 0;
             this.trkCompressor1Threshold.Minimum = -100;
             this.trkCompressor1Threshold.Name = "trkCompressor1Threshold";
