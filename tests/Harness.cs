@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -99,6 +102,71 @@ namespace GALSARIA.Tests
                     Thread.Sleep(10);
                 }
                 return true;
+            });
+        }
+    }
+
+    /// <summary>
+    /// Starts the main window as Program does, against a fresh stand-in headset, in a fresh install folder.
+    /// </summary>
+    static class App
+    {
+        public const string InstallKey = @"HKEY_CLASSES_ROOT\SelriMex\Advanced Sound Editor";
+        public const string DriverInitKey = @"HKEY_CURRENT_USER\Software\Northwind Audio\Advanced Sound Editor\Driver Init";
+        static PX51Form current;
+
+        public static string InstallDirectory { get; private set; }
+
+        public static PX51Form Start(string model = "Sierra", bool firstConnection = false)
+        {
+            Close();
+            Ui.Dialogs.Clear();
+            Ui.OnDialog = null;
+            Ui.Answer = "OK";
+            HeadsetStandIn.Reset(model);
+            InstallDirectory = Path.Combine(Path.GetTempPath(), "galsaria-" + Guid.NewGuid().ToString("N")) + "/";
+            Registry.SetValue(InstallKey, "Installation Directory", InstallDirectory);
+            Registry.SetValue(DriverInitKey, HeadsetStandIn.Current.Model, firstConnection ? "" : "true");
+            current = Ui.Run(() =>
+            {
+                var form = new PX51Form();
+                form.Show();
+                return form;
+            });
+            Assert.True(Ui.WaitFor(() => Field<ZalsavanHIDDevice>("_headsetVHID").isDeviceAttached && current.Enabled), "headset not found");
+            Ui.WaitFor(() => false, 300);
+            return current;
+        }
+
+        public static T Field<T>(string name)
+        {
+            return (T)typeof(PX51Form).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(current);
+        }
+
+        public static T Control<T>(string name) where T : Control
+        {
+            return Field<T>(name);
+        }
+
+        public static void Click(string button)
+        {
+            Ui.Run(() => Control<Button>(button).PerformClick());
+        }
+
+        public static void Close()
+        {
+            if (current == null)
+                return;
+            var form = current;
+            current = null;
+            Ui.Run(() =>
+            {
+                foreach (var pair in new[] { new[] { "_headsetVHID", "VHIDHeadsetEvent_receiver" }, new[] { "_bootVHID", "VHIDBootEvent_receiver" } })
+                {
+                    var device = (ZalsavanHIDDevice)typeof(PX51Form).GetField(pair[0], BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    device.usbEvent -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, pair[1]);
+                }
+                form.Dispose();
             });
         }
     }
