@@ -123,6 +123,7 @@ namespace GALSARIA
             InitializePresets();
             InitNotchTrackbars();
             InitNotchCombos();
+            InitGainComboBoxes();
             InitViews();
 
             // The UI synchronization context is captured here, on the UI thread, so that later
