@@ -368,13 +368,13 @@ namespace GALSARIA {
             this.panel5.Controls.Add(this.btnRefreshDiag);
             this.panel5.Location = new System.Drawing.Point(310, 4);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(170, 152);
+            this.panel5.Size = new System.Drawing.Size(170, 144);
             this.panel5.TabIndex = 30;
             // 
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(3, 25);
+            this.label3.Location = new System.Drawing.Point(3, 23);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(48, 12);
             this.label3.TabIndex = 31;
@@ -383,7 +383,7 @@ namespace GALSARIA {
             // txtVersionNum
             // 
             this.txtVersionNum.BackColor = System.Drawing.Color.White;
-            this.txtVersionNum.Location = new System.Drawing.Point(76, 22);
+            this.txtVersionNum.Location = new System.Drawing.Point(76, 20);
             this.txtVersionNum.Name = "txtVersionNum";
             this.txtVersionNum.ReadOnly = true;
             this.txtVersionNum.Size = new System.Drawing.Size(88, 20);
@@ -401,7 +401,7 @@ namespace GALSARIA {
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(3, 51);
+            this.label1.Location = new System.Drawing.Point(3, 47);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(56, 12);
             this.label1.TabIndex = 34;
@@ -410,7 +410,7 @@ namespace GALSARIA {
             // txtFirmware
             // 
             this.txtFirmware.BackColor = System.Drawing.Color.White;
-            this.txtFirmware.Location = new System.Drawing.Point(76, 48);
+            this.txtFirmware.Location = new System.Drawing.Point(76, 44);
             this.txtFirmware.Name = "txtFirmware";
             this.txtFirmware.ReadOnly = true;
             this.txtFirmware.Size = new System.Drawing.Size(88, 20);
@@ -419,7 +419,7 @@ namespace GALSARIA {
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(3, 77);
+            this.label2.Location = new System.Drawing.Point(3, 71);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(58, 12);
             this.label2.TabIndex = 36;
@@ -428,7 +428,7 @@ namespace GALSARIA {
             // txtBluetooth
             // 
             this.txtBluetooth.BackColor = System.Drawing.Color.White;
-            this.txtBluetooth.Location = new System.Drawing.Point(76, 74);
+            this.txtBluetooth.Location = new System.Drawing.Point(76, 68);
             this.txtBluetooth.Name = "txtBluetooth";
             this.txtBluetooth.ReadOnly = true;
             this.txtBluetooth.Size = new System.Drawing.Size(88, 20);
@@ -437,7 +437,7 @@ namespace GALSARIA {
             // txtPONumber
             // 
             this.txtPONumber.BackColor = System.Drawing.Color.White;
-            this.txtPONumber.Location = new System.Drawing.Point(76, 100);
+            this.txtPONumber.Location = new System.Drawing.Point(76, 92);
             this.txtPONumber.Name = "txtPONumber";
             this.txtPONumber.ReadOnly = true;
             this.txtPONumber.Size = new System.Drawing.Size(88, 20);
@@ -446,7 +446,7 @@ namespace GALSARIA {
             // label24
             // 
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(3, 103);
+            this.label24.Location = new System.Drawing.Point(3, 95);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(62, 12);
             this.label24.TabIndex = 39;
@@ -461,7 +461,7 @@ namespace GALSARIA {
             this.btnRefreshDiag.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRefreshDiag.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnRefreshDiag.ForeColor = System.Drawing.Color.Orange;
-            this.btnRefreshDiag.Location = new System.Drawing.Point(76, 124);
+            this.btnRefreshDiag.Location = new System.Drawing.Point(76, 116);
             this.btnRefreshDiag.Name = "btnRefreshDiag";
             this.btnRefreshDiag.Size = new System.Drawing.Size(88, 24);
             this.btnRefreshDiag.TabIndex = 40;
@@ -500,9 +500,9 @@ namespace GALSARIA {
             this.btnUpdateEEPROMSettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnUpdateEEPROMSettings.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnUpdateEEPROMSettings.ForeColor = System.Drawing.Color.Orange;
-            this.btnUpdateEEPROMSettings.Location = new System.Drawing.Point(200, 1);
+            this.btnUpdateEEPROMSettings.Location = new System.Drawing.Point(200, 0);
             this.btnUpdateEEPROMSettings.Name = "btnUpdateEEPROMSettings";
-            this.btnUpdateEEPROMSettings.Size = new System.Drawing.Size(96, 22);
+            this.btnUpdateEEPROMSettings.Size = new System.Drawing.Size(96, 24);
             this.btnUpdateEEPROMSettings.TabIndex = 63;
             this.btnUpdateEEPROMSettings.Text = "Update";
             this.toolTip1.SetToolTip(this.btnUpdateEEPROMSettings, "Write the settings file to the headset");
@@ -539,9 +539,9 @@ namespace GALSARIA {
             this.btnUpdateVoicePrompt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnUpdateVoicePrompt.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnUpdateVoicePrompt.ForeColor = System.Drawing.Color.Orange;
-            this.btnUpdateVoicePrompt.Location = new System.Drawing.Point(200, 1);
+            this.btnUpdateVoicePrompt.Location = new System.Drawing.Point(200, 0);
             this.btnUpdateVoicePrompt.Name = "btnUpdateVoicePrompt";
-            this.btnUpdateVoicePrompt.Size = new System.Drawing.Size(96, 22);
+            this.btnUpdateVoicePrompt.Size = new System.Drawing.Size(96, 24);
             this.btnUpdateVoicePrompt.TabIndex = 73;
             this.btnUpdateVoicePrompt.Text = "Update";
             this.toolTip1.SetToolTip(this.btnUpdateVoicePrompt, "Write the voice prompt file to the headset");
@@ -579,9 +579,9 @@ namespace GALSARIA {
             this.btnCheckForUpdates.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCheckForUpdates.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCheckForUpdates.ForeColor = System.Drawing.Color.Orange;
-            this.btnCheckForUpdates.Location = new System.Drawing.Point(100, 1);
+            this.btnCheckForUpdates.Location = new System.Drawing.Point(100, 0);
             this.btnCheckForUpdates.Name = "btnCheckForUpdates";
-            this.btnCheckForUpdates.Size = new System.Drawing.Size(96, 22);
+            this.btnCheckForUpdates.Size = new System.Drawing.Size(96, 24);
             this.btnCheckForUpdates.TabIndex = 53;
             this.btnCheckForUpdates.Text = "Check";
             this.toolTip1.SetToolTip(this.btnCheckForUpdates, "Check the update server for newer firmware");
@@ -597,9 +597,9 @@ namespace GALSARIA {
             this.btnUpdateFirmware.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnUpdateFirmware.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnUpdateFirmware.ForeColor = System.Drawing.Color.Orange;
-            this.btnUpdateFirmware.Location = new System.Drawing.Point(200, 1);
+            this.btnUpdateFirmware.Location = new System.Drawing.Point(200, 0);
             this.btnUpdateFirmware.Name = "btnUpdateFirmware";
-            this.btnUpdateFirmware.Size = new System.Drawing.Size(96, 22);
+            this.btnUpdateFirmware.Size = new System.Drawing.Size(96, 24);
             this.btnUpdateFirmware.TabIndex = 54;
             this.btnUpdateFirmware.Text = "Update";
             this.toolTip1.SetToolTip(this.btnUpdateFirmware, "Write the firmware file to the headset");
@@ -636,9 +636,9 @@ namespace GALSARIA {
             this.gbTest.Controls.Add(this.label127);
             this.gbTest.Controls.Add(this.button21);
             this.gbTest.Controls.Add(this.button20);
-            this.gbTest.Location = new System.Drawing.Point(310, 160);
+            this.gbTest.Location = new System.Drawing.Point(310, 152);
             this.gbTest.Name = "gbTest";
-            this.gbTest.Size = new System.Drawing.Size(170, 146);
+            this.gbTest.Size = new System.Drawing.Size(170, 152);
             this.gbTest.TabIndex = 90;
             this.gbTest.TabStop = false;
             this.gbTest.Text = "Test";
@@ -648,7 +648,7 @@ namespace GALSARIA {
             // 
             this.button22.Location = new System.Drawing.Point(8, 16);
             this.button22.Name = "button22";
-            this.button22.Size = new System.Drawing.Size(75, 28);
+            this.button22.Size = new System.Drawing.Size(75, 37);
             this.button22.TabIndex = 0;
             this.button22.Text = "button22";
             this.button22.UseVisualStyleBackColor = true;
@@ -657,7 +657,7 @@ namespace GALSARIA {
             // 
             this.btnReadEEProm.Location = new System.Drawing.Point(87, 16);
             this.btnReadEEProm.Name = "btnReadEEProm";
-            this.btnReadEEProm.Size = new System.Drawing.Size(75, 28);
+            this.btnReadEEProm.Size = new System.Drawing.Size(75, 37);
             this.btnReadEEProm.TabIndex = 1;
             this.btnReadEEProm.Text = "Read EEPROM";
             this.toolTip1.SetToolTip(this.btnReadEEProm, "Dump the EEPROM to an XML file");
@@ -666,9 +666,9 @@ namespace GALSARIA {
             // 
             // btnUpdatePresets
             // 
-            this.btnUpdatePresets.Location = new System.Drawing.Point(8, 48);
+            this.btnUpdatePresets.Location = new System.Drawing.Point(8, 55);
             this.btnUpdatePresets.Name = "btnUpdatePresets";
-            this.btnUpdatePresets.Size = new System.Drawing.Size(75, 28);
+            this.btnUpdatePresets.Size = new System.Drawing.Size(75, 37);
             this.btnUpdatePresets.TabIndex = 2;
             this.btnUpdatePresets.Text = "Restore Presets";
             this.toolTip1.SetToolTip(this.btnUpdatePresets, "Restore all presets from local store");
@@ -678,7 +678,7 @@ namespace GALSARIA {
             // label127
             // 
             this.label127.AutoSize = true;
-            this.label127.Location = new System.Drawing.Point(8, 84);
+            this.label127.Location = new System.Drawing.Point(8, 95);
             this.label127.Name = "label127";
             this.label127.Size = new System.Drawing.Size(80, 12);
             this.label127.TabIndex = 3;
@@ -686,9 +686,9 @@ namespace GALSARIA {
             // 
             // button21
             // 
-            this.button21.Location = new System.Drawing.Point(8, 100);
+            this.button21.Location = new System.Drawing.Point(8, 109);
             this.button21.Name = "button21";
-            this.button21.Size = new System.Drawing.Size(75, 28);
+            this.button21.Size = new System.Drawing.Size(75, 37);
             this.button21.TabIndex = 4;
             this.button21.Text = "button21";
             this.button21.UseVisualStyleBackColor = true;
@@ -696,9 +696,9 @@ namespace GALSARIA {
             // 
             // button20
             // 
-            this.button20.Location = new System.Drawing.Point(87, 100);
+            this.button20.Location = new System.Drawing.Point(87, 109);
             this.button20.Name = "button20";
-            this.button20.Size = new System.Drawing.Size(75, 28);
+            this.button20.Size = new System.Drawing.Size(75, 37);
             this.button20.TabIndex = 5;
             this.button20.Text = "button20";
             this.button20.UseVisualStyleBackColor = true;
@@ -1046,7 +1046,7 @@ namespace GALSARIA {
             this.groupBox45.Controls.Add(this.btnWebUpload);
             this.groupBox45.Location = new System.Drawing.Point(3, 3);
             this.groupBox45.Name = "groupBox45";
-            this.groupBox45.Size = new System.Drawing.Size(372, 258);
+            this.groupBox45.Size = new System.Drawing.Size(386, 258);
             this.groupBox45.TabIndex = 0;
             this.groupBox45.TabStop = false;
             this.groupBox45.Text = "Presets";
