@@ -69,7 +69,8 @@ namespace GALSARIA
             if (Model == null || HeadsetPid == 0)
                 throw new ArgumentException("No headset model " + model);
             ReportSize = (Model == "Seven" || Model == "Sierra") ? 25 : 65;
-            for (int i = 0; i < Eeprom.Length; i++) Eeprom[i] = 0xFF;
+            // The EEPROM starts blank with zeros: preset names are read from it as ANSI strings, and
+            // Mono refuses 0xFF bytes there.
             for (int i = 0; i < Flash.Length; i++) Flash[i] = 0xFF;
             for (int i = 0; i < VoiceImage.Length; i++) VoiceImage[i] = 0xFF;
             Attached = true;

@@ -18,8 +18,9 @@ namespace GALSARIA.Tests
     /// </summary>
     static class Ui
     {
-        static readonly Control invoker;
+        static Control invoker;
         public static readonly List<string> Dialogs = new List<string>();
+        public static readonly List<Exception> Errors = new List<Exception>();
         public static Func<Form, bool> OnDialog;
         public static string Answer = "OK";
 
@@ -29,6 +30,7 @@ namespace GALSARIA.Tests
             Control c = null;
             var thread = new Thread(() =>
             {
+                Application.ThreadException += (s, e) => Errors.Add(e.Exception);
                 c = new Control();
                 c.CreateControl();
                 var dismiss = new System.Windows.Forms.Timer { Interval = 100 };
@@ -121,6 +123,7 @@ namespace GALSARIA.Tests
         {
             Close();
             Ui.Dialogs.Clear();
+            Ui.Errors.Clear();
             Ui.OnDialog = null;
             Ui.Answer = "OK";
             HeadsetStandIn.Reset(model);
@@ -129,6 +132,10 @@ namespace GALSARIA.Tests
             Registry.SetValue(DriverInitKey, HeadsetStandIn.Current.Model, firstConnection ? "" : "true");
             current = Ui.Run(() =>
             {
+                // Mono's WinForms posts every event to the first UI thread, so all windows share one;
+                // each window names that thread, which Mono allows once unless its flag is cleared.
+                var thread = typeof(Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Thread.CurrentThread);
+                thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(thread, IntPtr.Zero);
                 var form = new PX51Form();
                 form.Show();
                 return form;
