@@ -38,7 +38,7 @@ namespace GALSARIA.Tests
             HeadsetStandIn.Detach();
             Assert.True(Ui.WaitFor(() => !App.Control<Button>("btnGamePreset").Enabled));
             HeadsetStandIn.Attach();
-            Assert.True(Ui.WaitFor(() => App.Control<Button>("btnGamePreset").Enabled)));
+            Assert.True(Ui.WaitFor(() => App.Control<Button>("btnGamePreset").Enabled));
         }
     }
 }
