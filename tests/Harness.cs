@@ -24,6 +24,13 @@ namespace GALSARIA.Tests
         public static Func<Form, bool> OnDialog;
         public static string Answer = "OK";
 
+        /// <summary>
+        /// Mono's WinForms posts every event to the thread that made the first control, so the UI
+        /// thread is made before any test makes a control.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Start() { }
+
         static Ui()
         {
             var ready = new ManualResetEvent(false);
@@ -140,8 +147,9 @@ namespace GALSARIA.Tests
                 form.Show();
                 return form;
             });
-            Assert.True(Ui.WaitFor(() => Field<ZalsavanHIDDevice>("_headsetVHID").isDeviceAttached && current.Enabled), "headset not found");
+            Assert.True(Ui.WaitFor(() => Control<Button>("btnGamePreset").Enabled), "headset not found");
             Ui.WaitFor(() => false, 300);
+            Assert.True(Ui.Errors.Count == 0, string.Join("\n", Ui.Errors));
             return current;
         }
 
@@ -177,4 +185,10 @@ namespace GALSARIA.Tests
             });
         }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }
