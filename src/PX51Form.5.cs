@@ -198,7 +198,9 @@ namespace GALSARIA
             byte[] SendToDevice = new byte[PX51HIDBlocks.sizeHIDBlock];
             byte[] ReceiveFromDevice = new byte[PX51HIDBlocks.sizeHIDBlock];
             Int16 StartAddress = 0;
-            Int16 NumOfReads = 35;
+            // A reply carries as many 24-bit words as fit after the report ID: 21 in 65 bytes, 8 in 25.
+            Int16 WordsPerRead = (Int16)((PX51HIDBlocks.sizeHIDBlock - 1) / 3);
+            Int16 NumOfReads = (Int16)(742 / WordsPerRead);
             Int32 numBytesRead=0;
 
             if (!_headsetVHID.isDeviceAttached)
@@ -239,7 +241,7 @@ namespace GALSARIA
                 
                 _headsetVHID.writeRawReportToDevice(SendToDevice);
 
-                StartAddress += 21;
+                StartAddress += WordsPerRead;
                     
                 _headsetVHID.readRawReportFromDevice(ref ReceiveFromDevice, ref numBytesRead);
                     
@@ -248,9 +250,9 @@ namespace GALSARIA
                 if (numBytesRead != PX51HIDBlocks.sizeHIDBlock)
                     throw new Exception("Insufficient recieve count of READ_EFFECT");
 
-                // Each reply carries 21 words of 24 bits, packed from byte 1 onward (i = 1, 4, …,
-                // 61). That matches StartAddress advancing by 21 on each request.
-                for(int i = 1; i < 64; i+=3)
+                // Each reply carries WordsPerRead words of 24 bits, packed from byte 1 onward (i = 1,
+                // 4, …). That matches StartAddress advancing by WordsPerRead on each request.
+                for(int i = 1; i < 1 + 3 * WordsPerRead; i+=3)
                 {
                     // The three bytes are joined most-significant first into one 24-bit value. For
                     // example, 0x12, 0x34, 0x56 gives 0x123456, which "X6" writes as "123456".
@@ -274,9 +276,9 @@ namespace GALSARIA
             if (numBytesRead != PX51HIDBlocks.sizeHIDBlock)
                 throw new Exception("Insufficient recieve count of READ_EFFECT");
 
-            // Only the first 7 triplets of the final block are written; the rest of the reply is
-            // ignored.
-            for (int i = 1; i < 20; i += 3)
+            // Only the words left of the 742 are written from the final block; the rest of the
+            // reply is ignored.
+            for (int i = 1; i < 1 + 3 * (742 % WordsPerRead); i += 3)
             {
                 int value = (ReceiveFromDevice[i] << 16);
                 value |= (ReceiveFromDevice[i + 1] << 8);

@@ -373,11 +373,10 @@ namespace GALSARIA
             try
             {
                  sw = new StreamWriter(path + cramID.ToString() + suffix);
-                // The dump holds the 832 bytes of effect data for the preset, written as one
-                // 24-bit big-endian word per line in six hex digits. A length that is not a
-                // multiple of 3 would index past the end.
+                // The dump holds the whole 24-bit words of the preset's 832 bytes of effect data,
+                // written as one big-endian word per line in six hex digits.
                 byte[] cram = (byte[])(object)DownLoadDataIntoBuffer(targetAddress, 832);
-                for (int cnt = 0; cnt < cram.Length; cnt += 3)
+                for (int cnt = 0; cnt + 2 < cram.Length; cnt += 3)
                 {
                     // cram[cnt] is cast from sbyte, so a negative byte sign-extends and sets the
                     // upper bits. The six-digit format then prints more than six digits.

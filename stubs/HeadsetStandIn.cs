@@ -41,6 +41,8 @@ namespace GALSARIA
         public string Version = "012";
         public string Serial = "000001";
         public ushort BatteryAdc = 800;
+        /// <summary>The id of the last voice prompt the headset was told to play (-1: none).</summary>
+        public int PlayedVoicePrompt = -1;
         public readonly byte[] VoiceImage = new byte[0x20000];
         public readonly byte[] Flash = new byte[0x20000];
 
@@ -284,6 +286,9 @@ namespace GALSARIA
                 case HIDPacket.CHANGE_CHATMIC_PRESET:
                     PreviousChatMicPreset = ChatMicPreset;
                     ChatMicPreset = report[2];
+                    break;
+                case HIDPacket.PLAY_VOICE_PROMPT:
+                    PlayedVoicePrompt = report[2];
                     break;
                 case HIDPacket.MIC_MUTE_ALERT:
                     MicMuteEnable = report[2];
