@@ -693,7 +693,7 @@ namespace GALSARIA
 
                         if (cbCompressor2Mute.Checked)
                         {
-                            compressor2 = filterHP;
+                            compressor3 = filterHP;
                         }
                         else
                         {
@@ -714,9 +714,9 @@ namespace GALSARIA
 
                         trkCompressorLowPassFreq.DynamicMaximum = (int)value - 1;
 
-                        if (cbCompressor2Mute.Checked)
+                        if (cbCompressor3Mute.Checked)
                         {
-                            compressor3 = filterHP;
+                            compressor4 = filterHP;
                         }
                         else
                         {
@@ -728,9 +728,9 @@ namespace GALSARIA
                             UpdateRealTimeEffect(editSettings, PX51DSPEffects_Addresses.multiCompressor_hp1);
                         }
 
-                        if (cbCompressor3Mute.Checked)
+                        if (cbCompressor2Mute.Checked)
                         {
-                            compressor4 = filterLP;
+                            compressor2 = filterLP;
                         }
                         else
                         {

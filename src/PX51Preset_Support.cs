@@ -1452,9 +1452,8 @@ namespace GALSARIA
                 PreviewCRAMHIDPacket packet = new PreviewCRAMHIDPacket();
                 packet.TargetCRAMAddress = targetAddress;
                 // The high bit 0x80 is set in every preview packet and the low bits carry the word
-                // count minus one. A chunk of more than wordsPerPacket words always sends 15, so
-                // with 6 words per packet a long entry still claims 16 words.
-                packet.EffectLength = (byte)(0x80 + (remainingTransmissionLength / 3 > wordsPerPacket ? 15 : remainingTransmissionLength / 3 - 1));
+                // count minus one.
+                packet.EffectLength = (byte)(0x80 + (remainingTransmissionLength / 3 > wordsPerPacket ? wordsPerPacket - 1 : remainingTransmissionLength / 3 - 1));
 
                 // Each CRAM word goes out as 3 bytes, so a packet holds wordsPerPacket*3 bytes: 18
                 // on the default platforms and 48 on the four listed platforms.
