@@ -57,7 +57,9 @@ namespace GALSARIA.Tests
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
             {
-                Dialogs.Add(form.Text + ": " + string.Join(" ", AllControls(form).Select(c => c.Text)));
+                // Mono's message box draws its text instead of showing it in a control.
+                var message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Dialogs.Add(form.Text + ": " + (message != null ? message.GetValue(form) + " " : "") + string.Join(" ", AllControls(form).Select(c => c.Text)));
                 if (OnDialog != null && OnDialog(form))
                     continue;
                 var button = AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Answer);
