@@ -841,7 +841,7 @@ namespace GALSARIA
             // during a low-battery state.
             if (!CheckBattery()) return;
 
-            string presetName = cbGlobalPreset_.Text.Trim();
+            string presetName = (sender == btnGlobalPreset ? cbGlobalPreset : cbGlobalPreset_).Text.Trim();
 
             // A name that is empty or only whitespace aborts the save. The view below is still
             // refreshed from the device.
@@ -903,7 +903,7 @@ namespace GALSARIA
             // next click loads.
             if (SaveGamePresetCountdownTimer > 0)
             {
-                string presetName = cbGamePreset_.Text.Trim();
+                string presetName = (Array.IndexOf(gamePresetButtons, selectedButton) >= 0 ? cbGamePreset : cbGamePreset_).Text.Trim();
 
                 if (String.IsNullOrWhiteSpace(presetName))
                 {
@@ -976,7 +976,7 @@ namespace GALSARIA
             // countdown. Only the chat/mic slot and the chat/mic name box are affected.
             if (SaveChatMicPresetCountdownTimer > 0)
             {
-                string presetName = cbChatMicPreset_.Text.Trim();
+                string presetName = (Array.IndexOf(chatPresetButtons, selectedButton) >= 0 ? cbChatMicPreset : cbChatMicPreset_).Text.Trim();
 
                 if (String.IsNullOrWhiteSpace(presetName))
                 {
