@@ -644,7 +644,9 @@ namespace GALSARIA
                 }
                 currentBit <<= 1;
 
-                if(update)
+                // Unmuting restores the filters saved when the band was muted; a loaded band that
+                // is not muted keeps the filters it came with.
+                if(update && mutecb.Checked)
                     cbCompressorMute_Click(mutecb, null);
 
             }

@@ -157,6 +157,22 @@ namespace GALSARIA.Tests
         }
 
         [Fact]
+        public void NamedPresetKeepsItsUnmutedCompressorFilters()
+        {
+            Start();
+            Slider("trkCompressorHighPassFreq", 3000);
+            Slider("trkCompressorLowPassFreq", 700);
+            uint lowPass = Cram("multiCompressor");
+            Assert.NotEqual(0u, lowPass);
+            Type("cbGamePreset_", "Crossover");
+            App.Click("btnSaveGamePreset_");
+            Slider("trkCompressorLowPassFreq", 900);
+            DropDownAndPick("cbGamePreset", "Crossover");
+            Assert.Equal(lowPass, Cram("multiCompressor"));
+            Assert.Empty(Ui.Errors);
+        }
+
+        [Fact]
         public void NamedChatMicAndGlobalPresetsSavedAndApplied()
         {
             Start();
