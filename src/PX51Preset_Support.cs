@@ -837,9 +837,8 @@ namespace GALSARIA
             ProgramISDHIDPacket packet = new ProgramISDHIDPacket();
 
             // The upload is framed by a header packet with byte count 0xFF and a zero address,
-            // then 32 bytes, then 0x11AE packets of 29 bytes, then 18 bytes, then a zero-length
-            // close. That consumes 32 + 4526*29 + 18 = 131304 bytes, so shorter input throws
-            // IndexOutOfRange partway through.
+            // then 32 bytes, then 0x11A6 packets of 29 bytes, then 18 bytes, then a zero-length
+            // close: 32 + 4518*29 + 18 = 131072 bytes, the whole 0x20000 file.
             packet.AmountOfBytes = 0xff;
             packet[0] = 0x00;
             packet[1] = 0x00;
@@ -865,10 +864,10 @@ namespace GALSARIA
                 throw new System.Exception("Unable to transmit Program ISD packet header");
             }
 
-            // 0x11AE is 4526 data packets; the progress bar scales over that count.
-            for (int cnt = 0; cnt < 0x11AE; cnt++)
+            // 0x11A6 is 4518 data packets; the progress bar scales over that count.
+            for (int cnt = 0; cnt < 0x11A6; cnt++)
             {
-                baseForm.SetProgressBarValue((int)(100.0f*cnt/0x11AE));
+                baseForm.SetProgressBarValue((int)(100.0f*cnt/0x11A6));
                 packet.AmountOfBytes = 0x1D;
                 for (int i = 0; i < 0x1D; i++)
                 {

@@ -126,12 +126,12 @@ namespace GALSARIA.Tests
 
         public static string InstallDirectory { get; private set; }
 
-        public static PX51Form Start(string model = "Sierra", bool firstConnection = false)
+        public static PX51Form Start(string model = "Sierra", bool firstConnection = false, Func<Form, bool> onDialog = null)
         {
             Close();
             Ui.Dialogs.Clear();
             Ui.Errors.Clear();
-            Ui.OnDialog = null;
+            Ui.OnDialog = onDialog;
             Ui.Answer = "OK";
             HeadsetStandIn.Reset(model);
             InstallDirectory = Path.Combine(Path.GetTempPath(), "galsaria-" + Guid.NewGuid().ToString("N")) + "/";
