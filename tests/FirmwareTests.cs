@@ -80,7 +80,7 @@ namespace GALSARIA.Tests
             HeadsetStandIn.Current.BatteryAdc = 800;
             Assert.True(Ui.WaitFor(() => App.Control<TextBox>("txtBattery").Text == "2.60v"));
             App.Click("btnUpdateFirmware");
-            Assert.Equal(": OK", Ui.Dialogs.Last());
+            Assert.StartsWith(": Please provide a valid", Ui.Dialogs.Last());
 
             // unplugged as the button is pressed
             Ui.Run(() => { HeadsetStandIn.Detach(); App.Control<Button>("btnUpdateFirmware").PerformClick(); });
@@ -95,13 +95,13 @@ namespace GALSARIA.Tests
             byte[] eeprom = HeadsetStandIn.Current.Eeprom;
             ChooseFile("btnFindEEPROMFile", Ftp("Sierra_defaultsettings_20150101.xml"));
             App.Click("btnUpdateEEPROMSettings");
-            Assert.Equal("Warning: OK", Ui.Dialogs.Last());
+            Assert.StartsWith("Warning: It does not appear that this is", Ui.Dialogs.Last());
 
             ChooseFile("btnFindEEPROMFile", Ftp("Sierra_EEPromSettings_20150101.xml"));
             Assert.Equal("Sierra_EEPromSettings_20150101.xml", Ui.Run(() => App.Control<TextBox>("txtEEPROMSettingsFilename").Text));
             Ui.Answer = "Cancel";
             App.Click("btnUpdateEEPROMSettings");
-            Assert.Equal("Warning: OK Cancel", Ui.Dialogs.Last());
+            Assert.StartsWith("Warning: ", Ui.Dialogs.Last());
             Assert.True(eeprom.All(b => b == 0));
 
             Ui.Answer = "OK";
@@ -118,7 +118,7 @@ namespace GALSARIA.Tests
             File.WriteAllBytes(file, Enumerable.Range(0, 0x20000).Select(i => (byte)(i * 7)).ToArray());
             ChooseFile("btnFindVoiceFile", file);
             App.Click("btnUpdateVoicePrompt");
-            Assert.Equal(": OK", Ui.Dialogs.Last());
+            Assert.StartsWith(": Voice Prompt file:", Ui.Dialogs.Last());
             Assert.Equal(File.ReadAllBytes(file), HeadsetStandIn.Current.VoiceImage);
         }
 

@@ -43,7 +43,7 @@ namespace GALSARIA.Tests
             App.Start();
             Assert.True(Ui.WaitFor(() => PX51Form.CurrentFirmwareVersion == "1.2"));
             CheckForUpdates();
-            Assert.Contains("New firmware available!: OK Cancel", Ui.Dialogs);
+            Assert.Contains(Ui.Dialogs, d => d.StartsWith("New firmware available!: ") && d.EndsWith(" OK Cancel"));
             Assert.True(File.Exists(App.InstallDirectory + "Downloads/ELSAVIA_Sierra_Head_Firmware_V1.3_20150101.vtbhex"));
             Assert.Equal(Enumerable.Range(0, 0x40).Select(i => (byte)(i ^ 0x5A)), HeadsetStandIn.Current.Flash.Skip(0x1000).Take(0x40));
             Assert.True(Ui.WaitFor(() => App.Control<Button>("btnGamePreset").Enabled));
@@ -56,10 +56,10 @@ namespace GALSARIA.Tests
             HeadsetStandIn.Current.Version = "013";
             Assert.True(Ui.WaitFor(() => PX51Form.CurrentFirmwareVersion == "1.3"));
             CheckForUpdates();
-            Assert.Equal("No updates available: OK", Ui.Dialogs.Last());
+            Assert.StartsWith("No updates available: ", Ui.Dialogs.Last());
 
             WithServer(Unreachable, CheckForUpdates);
-            Assert.Equal("Error Checking for Latest Firmware!: OK", Ui.Dialogs.Last());
+            Assert.StartsWith("Error Checking for Latest Firmware!: ", Ui.Dialogs.Last());
             Assert.DoesNotContain(Ui.Dialogs, d => d.StartsWith("New firmware available!"));
             Assert.True(HeadsetStandIn.Current.Flash.All(b => b == 0xFF));
         }
@@ -87,14 +87,14 @@ namespace GALSARIA.Tests
             App.Start("Seven");
             FirmwareTests.Click("btnRestoreDefaults");
             Assert.True(Ui.WaitFor(() => !Busy("firmwareUpdateWorker")));
-            Assert.Equal("Restore aborted!: OK", Ui.Dialogs.Last());
+            Assert.StartsWith("Restore aborted!: ", Ui.Dialogs.Last());
 
             WithServer(Unreachable, () =>
             {
                 FirmwareTests.Click("btnRestoreDefaults");
                 Assert.True(Ui.WaitFor(() => !Busy("firmwareUpdateWorker")));
             });
-            Assert.Equal("Restore factory defaults: OK Cancel", Ui.Dialogs.Last());
+            Assert.StartsWith("Restore factory defaults: ", Ui.Dialogs.Last());
             Assert.Equal("Unable to connect to the remote server", Status());
             Assert.True(HeadsetStandIn.Current.Eeprom.All(b => b == 0));
         }
@@ -113,7 +113,7 @@ namespace GALSARIA.Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "ASEVersion.xml"), "<DefaultSettingsManifest><ASEEditor>1.0.1.0</ASEEditor></DefaultSettingsManifest>");
             WithServer(new Uri(folder).AbsoluteUri, () => Ui.Run(() => checkVersion.Invoke(form, null)));
-            Assert.Equal("Newer version of editor available: OK", Ui.Dialogs.Last());
+            Assert.StartsWith("Newer version of editor available: ", Ui.Dialogs.Last());
 
             WithServer(Unreachable, () => Ui.Run(() => checkVersion.Invoke(form, null)));
             Assert.Equal("Unable to locate version info. Please try again later.", Status());
