@@ -150,7 +150,8 @@ namespace GALSARIA.Tests
                 return form;
             });
             Assert.True(Ui.WaitFor(() => Control<Button>("btnGamePreset").Enabled), "headset not found");
-            Ui.WaitFor(() => false, 300);
+            // The background timer reads the battery once a second; saves are refused until it has.
+            Ui.WaitFor(() => Field<double>("CurrentHeadsetVoltage") > 0, 3000);
             Assert.True(Ui.Errors.Count == 0, string.Join("\n", Ui.Errors));
             return current;
         }
