@@ -46,6 +46,8 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(200)
         self.send_header("Content-Type", "text/xml; charset=utf-8")
         self.send_header("Content-Length", str(len(reply)))
+        # The connection is closed after each answer, so the client must not reuse it.
+        self.send_header("Connection", "close")
         self.end_headers()
         self.wfile.write(reply)
 

@@ -165,8 +165,12 @@ namespace GALSARIA.Tests
             finally
             {
                 // The throw leaves the file open (the program ends there); its finalizer closes it.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
+                // The UI thread waits meanwhile: libgdiplus must not paint while finalizers free.
+                Ui.Run(() =>
+                {
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                });
                 File.WriteAllBytes(MetricsFile, kept);
             }
         }
