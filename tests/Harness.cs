@@ -33,6 +33,9 @@ namespace GALSARIA.Tests
 
         static Ui()
         {
+            // Every window the tests open keeps a pool thread in its hourly check loop; the pool must not
+            // run short of threads for the program's own network calls (WCF, FTP) that follow.
+            ThreadPool.SetMinThreads(200, 200);
             var ready = new ManualResetEvent(false);
             Control c = null;
             var thread = new Thread(() =>
