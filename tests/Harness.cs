@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -33,9 +34,6 @@ namespace GALSARIA.Tests
 
         static Ui()
         {
-            // Every window the tests open keeps a pool thread in its hourly check loop; the pool must not
-            // run short of threads for the program's own network calls (WCF, FTP) that follow.
-            ThreadPool.SetMinThreads(200, 200);
             var ready = new ManualResetEvent(false);
             Control c = null;
             var thread = new Thread(() =>
@@ -128,6 +126,7 @@ namespace GALSARIA.Tests
         public const string InstallKey = @"HKEY_CLASSES_ROOT\SelriMex\Advanced Sound Editor";
         public const string DriverInitKey = @"HKEY_CURRENT_USER\Software\Northwind Audio\Advanced Sound Editor\Driver Init";
         static PX51Form current;
+        static Thread hourlyLoop;
 
         public static string InstallDirectory { get; private set; }
 
@@ -149,6 +148,14 @@ namespace GALSARIA.Tests
                 var thread = typeof(Thread).GetField("internal_thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Thread.CurrentThread);
                 thread.GetType().GetField("flags", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(thread, IntPtr.Zero);
                 var form = new PX51Form();
+                // The hourly check loop sleeps on a pool thread for as long as the process runs; the thread is
+                // noted here and woken on Close, so that windows of earlier tests don't starve the thread pool
+                // that the program's WCF and FTP calls need.
+                var worker = (BackgroundWorker)typeof(PX51Form).GetField("houseKeeping", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var loop = (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), form, "versionCheck_DoWork");
+                worker.DoWork -= loop;
+                worker.DoWork += (s, e) => hourlyLoop = Thread.CurrentThread;
+                worker.DoWork += loop;
                 form.Show();
                 return form;
             });
@@ -180,6 +187,9 @@ namespace GALSARIA.Tests
                 return;
             var form = current;
             current = null;
+            if (hourlyLoop != null)
+                hourlyLoop.Interrupt();
+            hourlyLoop = null;
             Ui.Run(() =>
             {
                 foreach (var pair in new[] { new[] { "_headsetVHID", "VHIDHeadsetEvent_receiver" }, new[] { "_bootVHID", "VHIDBootEvent_receiver" } })
