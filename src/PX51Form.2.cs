@@ -205,7 +205,9 @@ namespace GALSARIA
         {
             if (String.IsNullOrWhiteSpace(GALSARIA.Properties.Settings.Default.userEmail))
             {
-                new CredentialsForm().ShowDialog(this);
+                var credentials = new CredentialsForm();
+                credentials.ShowDialog(this);
+                credentials.Dispose();
             }
         }
 

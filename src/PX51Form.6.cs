@@ -381,6 +381,7 @@ namespace GALSARIA
             PresetUpload pu = new PresetUpload();
             
             pu.ShowDialog(this);
+            pu.Dispose();
         }
 
         private void cbMicMuteAlert_Click(object sender, EventArgs e)
