@@ -215,7 +215,7 @@ namespace GALSARIA
 
             SqlConnection sql = new SqlConnection(sPath);
 
-            // Only a failed open is reported to the user; errors during the query are swallowed by
+            // A failed open is reported here; errors during the query are reported by
             // the catch below.
             try
             {
@@ -283,11 +283,11 @@ namespace GALSARIA
                 }
                 catch (Exception)
                 {
-
+                    MessageBoxEx.Show(this, "Unable to complete registration with the ELSAVIA servers", "Error. Please Try again later...", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
-                    // Closes the connection whatever the outcome, including the silently caught
+                    // Closes the connection whatever the outcome, including the caught
                     // errors.
                     sql.Close();
                 }
