@@ -343,6 +343,10 @@ namespace GALSARIA
             {
                 if (waitForBootloader() == 0)
                 {
+                    if (updateComplete != null)
+                    {
+                        synchContext.Send(new SendOrPostCallback((a) => updateComplete((0))), null);
+                    }
                     return;
                 }
                 //
@@ -482,6 +486,11 @@ namespace GALSARIA
 
             ftpClient.DownloadDataCompleted += (object o, DownloadDataCompletedEventArgs e) => 
             {
+                if (e.Error != null || e.Cancelled)
+                {
+                    ViewStatusText("Firmware download failed.");
+                    return;
+                }
                 hexUpdateData = e.Result;
                 ViewStatusText("Firmware download complete.");
             };
@@ -599,7 +608,7 @@ namespace GALSARIA
             retVal = bootVHID.writeRawReportToDevice(query.DataPacket);
             if (!retVal)
             {
-                return;
+                throw new Exception("Device failing to respond to query command after erase command.");
             }
             retVal = bootVHID.readRawReportFromDevice(ref bytesRead, ref length);
             if(!retVal)
