@@ -250,12 +250,14 @@ namespace GALSARIA
 
                 string driver = GetDeviceName(MyCode);
                 List<string> connectionList = new List<string>();
-                Microsoft.Win32.RegistryKey myBase1 = Microsoft.Win32.Registry.Users;
-                myBase1 = myBase1.OpenSubKey(@"\Software\Northwind Audio\Advanced Sound Editor\Driver Init\" + driver);
-                foreach (string myName in myBase1.GetSubKeyNames())
+                Microsoft.Win32.RegistryKey myBase1 = Microsoft.Win32.Registry.CurrentUser;
+                myBase1 = myBase1.OpenSubKey(@"Software\Northwind Audio\Advanced Sound Editor\Driver Init\" + driver);
+                if (myBase1 == null)
+                    continue;
+                foreach (string myName in myBase1.GetValueNames())
                 {
                     if (string.Compare(myName, 0, "driver", 0, 6) == 0)
-                        DriverInit2List.Add(myName);
+                        DriverInit2List.Add((string)myBase1.GetValue(myName));
                 }
             }
         }
@@ -274,11 +276,11 @@ namespace GALSARIA
             Microsoft.Win32.RegistryKey myBase = Microsoft.Win32.Registry.CurrentUser;
             myBase = myBase.OpenSubKey(@"Software\Northwind Audio\Advanced Sound Editor\Driver Init\" + driver);
             // A missing registry key is treated as having no connections rather than failing.
-            string[] connectionList = myBase != null ? myBase.GetSubKeyNames() : new string[0];
+            string[] connectionList = myBase != null ? myBase.GetValueNames() : new string[0];
             Array.Sort(connectionList);
             // This picks the lowest unused number in the driver1, driver2, ... sequence by walking
             // the sorted names until one breaks the run. For example, driver1, driver2 and driver4
-            // give num = 3. No subkeys, or no key at all, give "driver1".
+            // give num = 3. No values, or no key at all, give "driver1".
             int num = 1;
             string name = "driver";
             foreach (string myName in connectionList)
@@ -289,7 +291,7 @@ namespace GALSARIA
             }
             name = "driver" + num.ToString();
             Microsoft.Win32.Registry.SetValue(
-                @"HKEY_CURRENT_USER\Software\Northwind Audio\Advanced Sound Editor\Driver Init\deviceName", name, connection);
+                @"HKEY_CURRENT_USER\Software\Northwind Audio\Advanced Sound Editor\Driver Init\" + driver, name, connection);
         }
 
         public static bool HasHeadsetBeenInitialized2(string connection)
