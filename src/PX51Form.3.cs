@@ -622,7 +622,7 @@ namespace GALSARIA
         private void trkEnvDetRelease_ValueChanged(object sender, decimal value)
         {
             Trace.WriteLine("trkEnvDetRelease_ValueChanged" + value.ToString());
-            editSettings.edAttRel.Release = pxDSP.EnvDetRelease((int)(value) * 1000);
+            editSettings.edAttRel.Release = pxDSP.EnvDetRelease((int)(value * 1000));
             UpdateRealTimeEffect(editSettings, PX51DSPEffects_Addresses.envDetectorAttRel_Release);
         }
 
