@@ -375,7 +375,7 @@ namespace GALSARIA
 
                 int inv_val = tbGroup.TrackBar.Maximum - tbGroup.TrackBar.Value + tbGroup.TrackBar.Minimum;
                 float Frequency = Convert.ToSingle(expFader(4000, inv_val, 9980, 20));
-                SetNotchFreqEffects(tbGroup, ref eq, Notch1Que, Frequency);
+                SetNotchFreqEffects(tbGroup, ref eq, NotchQFor(tbGroup), Frequency);
             }
             else
             {
@@ -389,7 +389,7 @@ namespace GALSARIA
                 // Hz. That is refused, and the combo goes back to the index saved in its Tag.
                 if (multiple < 20000)
                 {
-                    SetNotchFreqEffects(tbGroup, ref eq, Notch1Que, multiple);
+                    SetNotchFreqEffects(tbGroup, ref eq, NotchQFor(tbGroup), multiple);
                     // Tag is set only once the harmonic is accepted. A refused choice leaves the
                     // earlier lock in place.
                     tbGroup.TrackBar.Tag = harmonic_multiple;
@@ -401,6 +401,22 @@ namespace GALSARIA
                     MessageBoxEx.Show("this harmonic exceeds 20kHz");
                     cb.SelectedIndex = (int)cb.Tag;
                 }
+            }
+        }
+
+        // Returns the Q setting that belongs to the notch of the given trackbar group.
+        private float NotchQFor(TrackBarGroup tbGroup)
+        {
+            switch (tbGroup.TrackBar.Name)
+            {
+                case "trkNotch2Freq": return Notch2Que;
+                case "trkNotch3Freq": return Notch3Que;
+                case "trkNotch4Freq": return Notch4Que;
+                case "trkNotch5Freq": return Notch5Que;
+                case "trkNotch6Freq": return Notch6Que;
+                case "trkNotch7Freq": return Notch7Que;
+                case "trkNotch8Freq": return Notch8Que;
+                default: return Notch1Que;
             }
         }
 
@@ -417,6 +433,10 @@ namespace GALSARIA
         private void cbNotchRatio_SelectedValueChanged(object sender, EventArgs e)
         {
             ComboBox cmb = (ComboBox)sender;
+            // A bypassed notch keeps its pass-through filter; the ratio is applied when it is re-enabled.
+            int ratioIndex = Array.IndexOf(notchRatio, cmb);
+            if (ratioIndex >= 0 && notchHarmonicCheckboxes[ratioIndex + 1].Checked)
+                return;
             switch (cmb.Name)
             {
                 case "cbNotch2Ratio": //this is Notch 2's Ratio comboBox
@@ -555,7 +575,7 @@ namespace GALSARIA
 
             if (InvokeRequired)
             {
-                BeginInvoke(new MethodInvoker(() => { GetHRTF(); }));
+                hrtf = (short)Invoke(new Func<short>(GetHRTF));
             }
             else
             {
