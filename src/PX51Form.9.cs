@@ -386,7 +386,7 @@ namespace GALSARIA
                     // nibble (0x00 to 0xE0), so OR-ing them loses nothing. For example, voice 15db
                     // (0x60) with mic 12db (0x4) sends 0x64.
                     GainSetting otherGain = (GainSetting)cbMicGain.SelectedItem;
-                    gain = (byte)(gain | otherGain.Gain);
+                    gain = (byte)(gain | (otherGain != null ? otherGain.Gain : 0));
                     cmd = HIDPacket.PX32_HEADSET_COMMANDS.CHANGE_MIC_GAIN;
                     break;
                 case "cbMicGain":
@@ -394,7 +394,7 @@ namespace GALSARIA
                     // value currently shown in the other list is merged in, so changing one gain
                     // does not reset the other.
                     GainSetting voiceGain = (GainSetting)cbVoiceGain.SelectedItem;
-                    gain = (byte)(gain | voiceGain.Gain);
+                    gain = (byte)(gain | (voiceGain != null ? voiceGain.Gain : 0));
                     cmd = HIDPacket.PX32_HEADSET_COMMANDS.CHANGE_MIC_GAIN;
                     break;
                 case "cbVoicePrompt":
