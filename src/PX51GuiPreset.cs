@@ -65,11 +65,12 @@ namespace GALSARIA
 
         public PX51GuiPreset()
         {
-            // This builds a local struct that goes out of scope when the constructor ends. The
-            // guiEffects field keeps its default value, in which every number is zero and name and
-            // notchRatios are null.
+            // This builds a local struct and stores it in the guiEffects field. Apart from the
+            // version and the eight-byte notchRatios array, every number is zero and name is null.
             GALSARIA_GUI_Effects galsaRia_GUI_Effects = new GALSARIA_GUI_Effects();
             galsaRia_GUI_Effects.version = 256;
+            galsaRia_GUI_Effects.notchRatios = new byte[8];
+            this.guiEffects = galsaRia_GUI_Effects;
 
         }
 
