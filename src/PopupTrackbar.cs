@@ -123,6 +123,7 @@ namespace GALSARIA
         public PopupTrackbar()
         {
             InitializeComponent();
+            trackBar1.Maximum = maximum;
             startSize = Size;
             startHeight = Height;
             startTextBoxLocation = label1.Location;
@@ -157,6 +158,7 @@ namespace GALSARIA
             // Snapshot of the value before editing; ContractControl restores it when the panel
             // closes without the ok button.
             labelText = Value.ToString();
+            label1.Text = labelText;
 
             // Moves the origin left by one and a half widths and up by three heights so the panel
             // grows around the label. For a 42x17 control the panel becomes 168x68, starting 63 px
