@@ -203,6 +203,8 @@ namespace GALSARIA
                         }
                         catch (Exception err)
                         {
+                            lblStatus.Text = "Unable to upload preset: " + err.Message;
+                            lblStatus.ForeColor = Color.Red;
                         }
                     }
                 }
@@ -232,6 +234,14 @@ namespace GALSARIA
                 String _sPresetPath = PX51Form.SavedPresetsDirectory + "\\" + cbUploadPreset.Text + ".xml";
 
                 FileInfo _fPresetFile = new FileInfo(_sPresetPath);
+
+                if (!_fPresetFile.Exists)
+                {
+                    lblStatus.Text = "The selected preset could not be found";
+                    ret = false;
+
+                    return ret;
+                }
 
                 // the length of a good preset is around 10,000 for most.  anything larger is a potential problem
                 if (_fPresetFile.Length > 20000)
