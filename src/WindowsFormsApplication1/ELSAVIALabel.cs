@@ -71,7 +71,7 @@ namespace WindowsFormsApplication1
 
         private void tmrTimersTimer_Elapsed(Object sender,  System.Timers.ElapsedEventArgs e)
         {
-            if ((DateTime.Now - dtLast).Seconds >= _timeout)
+            if ((DateTime.Now - dtLast).TotalSeconds >= _timeout)
             {
                 base.Text = ResetText;
                 dtLast.AddYears(3000);
@@ -80,6 +80,11 @@ namespace WindowsFormsApplication1
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                tmrTimersTimer.Stop();
+                tmrTimersTimer.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
