@@ -23,8 +23,7 @@ namespace GALSARIA
 			if (this.InvokeRequired)
 			{
 				// It's on a different thread, so use Invoke
-				MethodInvoker method = () => GetTrackbarValue(name);
-				this.BeginInvoke(method);
+				val = (int)this.Invoke(new Func<int>(() => GetTrackbarValue(name)));
 			}
 			else
 			{
@@ -50,8 +49,7 @@ namespace GALSARIA
 			if (this.InvokeRequired)
 			{
 				// It's on a different thread, so use Invoke
-				MethodInvoker method = () => GetTrackbarValue(name);
-				this.BeginInvoke(method);
+				val = (int)this.Invoke(new Func<int>(() => GetTrackbarValue(name)));
 			}
 			else
 			{
@@ -126,8 +124,7 @@ namespace GALSARIA
 			if (this.InvokeRequired)
 			{
 				// It's on a different thread, so use Invoke
-				MethodInvoker method = () => GetTextBoxValue(name);
-				this.BeginInvoke(method);
+				val = (string)this.Invoke(new Func<string>(() => GetTextBoxValue(name)));
 			}
 			else
 			{
@@ -255,8 +252,7 @@ namespace GALSARIA
 			if (this.InvokeRequired)
 			{
 				// It's on a different thread, so use Invoke
-				MethodInvoker method = () => GetComboBox(name);
-				this.BeginInvoke(method);
+				c = (ComboBox)this.Invoke(new Func<ComboBox>(() => GetComboBox(name)));
 
 			}
 			else
@@ -282,8 +278,7 @@ namespace GALSARIA
 			if (this.InvokeRequired)
 			{
 				// It's on a different thread, so use Invoke
-				MethodInvoker method = () => GetTrackbarValue(name);
-				this.BeginInvoke(method);
+				val = (int)this.Invoke(new Func<int>(() => GetTrackbarValue(name)));
 			}
 			else
 			{
@@ -312,7 +307,7 @@ namespace GALSARIA
 
 		private void CheckProgressBarTimer()
 		{
-			if ((DateTime.Now - progressBarTime).Seconds > 5)
+			if ((DateTime.Now - progressBarTime).TotalSeconds > 5)
 			{
 				pbProgress.Value = 0;
 				progressBarTime = new DateTime(3000, 1, 1);
