@@ -69,6 +69,13 @@ namespace GALSARIA.Tests
 
         static void Click(string checkBox) { Raise(App.Control<CheckBox>(checkBox), "OnClick", EventArgs.Empty); }
 
+        static void Ratio(string comboBox, int index)
+        {
+            var combo = App.Control<ComboBox>(comboBox);
+            Raise(combo, "OnEnter", EventArgs.Empty);
+            combo.SelectedIndex = index;
+        }
+
         [Fact]
         public void ChatTab()
         {
@@ -79,6 +86,9 @@ namespace GALSARIA.Tests
             Lands(() => Knob("knbChatEngEnvDetBoost").Value = 6, A.envDetector_MaxGain);
             Lands(() => Knob("knbChatEngEnvDetAttack").Value = 7, A.envDetectorAttRel_Attack);
             Lands(() => Knob("knbChatEngEnvDetRelease").Value = 7, A.envDetectorAttRel_Release);
+            // a release of 1.5 is 1500 ms, not 1000
+            Lands(() => Knob("knbChatEngEnvDetRelease").Value = 1.5f, A.envDetectorAttRel_Release);
+            Assert.Equal(App.Field<PX5DSP>("pxDSP").EnvDetRelease(1500) & 0xFFFFFF, Dsp(A.envDetectorAttRel_Release)[0]);
 
             var log = Ui.Run(() => App.Control<ListBox>("lstLogger").Items.Count);
             var on = !Ui.Run(() => App.Control<CheckBox>("cbHRTF").Checked);
@@ -185,6 +195,19 @@ namespace GALSARIA.Tests
             Assert.Equal(new uint[] { 0, 0, 0, 0, 0x400000 }, Dsp(A.harmonicNotch_Notch2));
             Lands(() => Click("cbNotch2Bypass"), A.harmonicNotch_Notch2);
             Assert.Equal(notch2, Dsp(A.harmonicNotch_Notch2));
+
+            // a harmonic takes its own notch's Q: moving that Q away and back rebuilds the same words
+            Ui.Run(() => Tb("trkNotch6Q").Value = 4);
+            Lands(() => Ratio("cbNotch6Ratio", 1), A.harmonicNotch_Notch6);
+            var harmonic = Dsp(A.harmonicNotch_Notch6);
+            Ui.Run(() => { Tb("trkNotch6Q").Value = 5; Tb("trkNotch6Q").Value = 4; });
+            Assert.Equal(harmonic, Dsp(A.harmonicNotch_Notch6));
+
+            // a bypassed notch stays pass-through when its ratio changes, and takes the ratio once enabled
+            Ui.Run(() => { Click("cbNotch5Bypass"); Ratio("cbNotch5Ratio", 1); });
+            Assert.Equal(new uint[] { 0, 0, 0, 0, 0x400000 }, Dsp(A.harmonicNotch_Notch5));
+            Lands(() => Click("cbNotch5Bypass"), A.harmonicNotch_Notch5);
+            Assert.False(Ui.Run(() => Tb("trkNotch5Freq").Enabled));
         }
 
         [Fact]

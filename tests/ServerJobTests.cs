@@ -43,7 +43,7 @@ namespace GALSARIA.Tests
         /// Saves a named game preset as the program does, opens the upload window and uploads that preset with
         /// the given e-mail and description. Returns the preset's name and the window's status text.
         /// </summary>
-        static string[] Upload(string email, string description)
+        static string[] Upload(string email, string description, bool missing = false)
         {
             SetUserEmail("");
             App.Start();
@@ -60,6 +60,8 @@ namespace GALSARIA.Tests
                     status = "";
                     var presets = (ComboBox)Find(form, "cbUploadPreset");
                     presets.SelectedItem = presets.Items.Cast<PresetManager.ComboItems>().First(p => p.Name == name);
+                    if (missing)
+                        File.Delete(Path.Combine(PX51Form.SavedPresetsDirectory, name + ".xml"));
                     Find(form, "txtEmail").Text = email;
                     Find(form, "txtDescription").Text = description;
                     ((RadioButton)Find(form, "rbPC")).Checked = true;
@@ -67,9 +69,15 @@ namespace GALSARIA.Tests
                     // Posted: the dialogs it opens are answered only once this one's answer returns.
                     form.BeginInvoke(new MethodInvoker(() =>
                     {
-                        ((Button)Find(form, "btnUpload")).PerformClick();
-                        status = ((StatusStrip)Find(form, "statusStrip1")).Items[0].Text;
-                        form.Close();
+                        try
+                        {
+                            ((Button)Find(form, "btnUpload")).PerformClick();
+                            status = ((StatusStrip)Find(form, "statusStrip1")).Items[0].Text;
+                        }
+                        finally
+                        {
+                            form.Close();
+                        }
                     }));
                 }
                 return true;
@@ -126,6 +134,11 @@ namespace GALSARIA.Tests
             Assert.Equal("", Properties.Settings.Default.userEmail);
 
             upload = Upload("user@example.com", "");
+            Assert.Equal("please fill in the highlighted fields", upload[1]);
+            Assert.Null(UploadedRow(upload[0]));
+
+            // a preset whose file is gone is refused like an empty field
+            upload = Upload("user@example.com", "Gone", missing: true);
             Assert.Equal("please fill in the highlighted fields", upload[1]);
             Assert.Null(UploadedRow(upload[0]));
         }

@@ -56,6 +56,9 @@ namespace GALSARIA.Tests
             App.Start();
             OpenConfigTab();
             var gains = HeadsetStandIn.Current.Gains;
+            // before the first read the mic gain is unknown; a chosen voice gain is still sent
+            Ui.Run(() => App.Control<ComboBox>("cbVoiceGain").SelectedIndex = 7);
+            Assert.Equal(0xE0, gains[0]);
             new byte[] { 0x64, 0x44, 0x22, 0x20, 0x80 }.CopyTo(gains, 0);
             App.Click("btnRefreshGain");
             var names = new[] { "cbMicGain", "cbVoiceGain", "cbLineInGain", "cbBypassGain", "cbADCGain", "cbVoicePrompt" };
