@@ -72,7 +72,7 @@ namespace GALSARIA {
             this.trkChatEngEq1.Name = "trkChatEngEq1";
             this.trkChatEngEq1.Orientation = System.Windows.Forms.Orientation.Vertical;
             this.trkChatEngEq1.Size = new System.Drawing.Size(48, 250);
-            this.trkChatEngEq1.TabIndex = ComboBoxLength;
+            this.trkChatEngEq1.TabIndex = 32;
             this.trkChatEngEq1.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
             this.trkChatEngEq1.TickFrequency = 4;
             this.trkChatEngEq1.TickHeight = 8;
@@ -740,7 +740,7 @@ namespace GALSARIA {
             this.label113.Location = new System.Drawing.Point(101, 256);
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(45, 12);
-            this.label113.TabIndex = ComboBoxLength;
+            this.label113.TabIndex = 32;
             this.label113.Text = "Normal";
             this.label114.AutoSize = true;
             this.label114.Location = new System.Drawing.Point(39, 18);

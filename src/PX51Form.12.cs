@@ -204,7 +204,7 @@ namespace GALSARIA
             label66.Location = new Point(50, 248);
             label66.Name = "label66";
             label66.Size = new Size(45, 12);
-            label66.TabIndex = ComboBoxLength;
+            label66.TabIndex = 32;
             label66.Text = "Normal";
 
             trkCompressorBypass.BackColor = Color.Transparent;
@@ -811,7 +811,7 @@ namespace GALSARIA
             trkCompressor2Release.Name = "trkCompressor2Release";
             trkCompressor2Release.Orientation = Orientation.Vertical;
             trkCompressor2Release.Size = new Size(28, 250);
-            trkCompressor2Release.TabIndex = ComboBoxLength;
+            trkCompressor2Release.TabIndex = 32;
             trkCompressor2Release.TextTickStyle = TickStyle.None;
             trkCompressor2Release.TickColor = Color.FromArgb(148, 146, 148);
             trkCompressor2Release.TickFrequency = 25;

@@ -344,9 +344,9 @@ namespace GALSARIA
                 val = min;
             UInt32 high, low;
             // The position is inverted before the curve is applied. Position 100 gives faderValue
-            // 0, so the result is -32 + ComboBoxLength. Position 0 gives faderValue 100, so the
+            // 0, so the result is 0 dB. Position 0 gives faderValue 100, so the
             // result is -32.
-            double limit = expFader(100, 100 - val, ComboBoxLength, -32);
+            double limit = expFader(100, 100 - val, 32, -32);
             // Any non-negative result is replaced with 20 before conversion.
             if(limit>=0)
                 limit = 20;

@@ -14,7 +14,7 @@ namespace GALSARIA {
             this.btnGamePreset8_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset8_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset8_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset8_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset8_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset8_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset8_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset8_.ForeColor = System.Drawing.Color.Orange;
@@ -33,7 +33,7 @@ namespace GALSARIA {
             this.btnGamePreset7_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset7_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset7_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset7_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset7_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset7_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset7_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset7_.ForeColor = System.Drawing.Color.Orange;
@@ -52,7 +52,7 @@ namespace GALSARIA {
             this.btnGamePreset3_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset3_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset3_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset3_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset3_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset3_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset3_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset3_.ForeColor = System.Drawing.Color.Orange;
@@ -71,7 +71,7 @@ namespace GALSARIA {
             this.btnGamePreset6_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset6_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset6_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset6_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset6_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset6_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset6_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset6_.ForeColor = System.Drawing.Color.Orange;
@@ -90,7 +90,7 @@ namespace GALSARIA {
             this.btnGamePreset5_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset5_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset5_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset5_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset5_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset5_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset5_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset5_.ForeColor = System.Drawing.Color.Orange;
@@ -109,7 +109,7 @@ namespace GALSARIA {
             this.btnGamePreset2_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset2_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset2_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset2_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset2_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset2_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset2_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset2_.ForeColor = System.Drawing.Color.Orange;
@@ -128,7 +128,7 @@ namespace GALSARIA {
             this.btnGamePreset4_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset4_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset4_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset4_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset4_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset4_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset4_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset4_.ForeColor = System.Drawing.Color.Orange;
@@ -147,7 +147,7 @@ namespace GALSARIA {
             this.btnChatPreset9_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset9_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset9_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset9_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset9_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset9_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset9_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset9_.ForeColor = System.Drawing.Color.Orange;
@@ -166,7 +166,7 @@ namespace GALSARIA {
             this.btnChatPreset1_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset1_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset1_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset1_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset1_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset1_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset1_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset1_.ForeColor = System.Drawing.Color.Orange;
@@ -185,7 +185,7 @@ namespace GALSARIA {
             this.btnChatPreset8_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset8_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset8_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset8_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset8_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset8_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset8_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset8_.ForeColor = System.Drawing.Color.Orange;
@@ -204,7 +204,7 @@ namespace GALSARIA {
             this.btnChatPreset7_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset7_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset7_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset7_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset7_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset7_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset7_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset7_.ForeColor = System.Drawing.Color.Orange;
@@ -223,7 +223,7 @@ namespace GALSARIA {
             this.btnChatPreset3_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset3_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset3_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset3_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset3_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset3_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset3_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset3_.ForeColor = System.Drawing.Color.Orange;
@@ -242,7 +242,7 @@ namespace GALSARIA {
             this.btnChatPreset6_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset6_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset6_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset6_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset6_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset6_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset6_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset6_.ForeColor = System.Drawing.Color.Orange;
@@ -261,7 +261,7 @@ namespace GALSARIA {
             this.btnChatPreset5_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset5_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset5_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset5_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset5_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset5_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset5_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset5_.ForeColor = System.Drawing.Color.Orange;
@@ -280,7 +280,7 @@ namespace GALSARIA {
             this.btnChatPreset2_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset2_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset2_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset2_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset2_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset2_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset2_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset2_.ForeColor = System.Drawing.Color.Orange;
@@ -299,7 +299,7 @@ namespace GALSARIA {
             this.btnChatPreset4_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset4_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset4_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset4_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset4_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset4_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset4_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset4_.ForeColor = System.Drawing.Color.Orange;
@@ -318,7 +318,7 @@ namespace GALSARIA {
             this.btnDeleteGamePreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnDeleteGamePreset_.FlatAppearance.BorderSize = 0;
             this.btnDeleteGamePreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnDeleteGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnDeleteGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnDeleteGamePreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDeleteGamePreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDeleteGamePreset_.ForeColor = System.Drawing.Color.Orange;
@@ -337,7 +337,7 @@ namespace GALSARIA {
             this.btnSaveGamePreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnSaveGamePreset_.FlatAppearance.BorderSize = 0;
             this.btnSaveGamePreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnSaveGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnSaveGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnSaveGamePreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSaveGamePreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSaveGamePreset_.ForeColor = System.Drawing.Color.Orange;
@@ -356,7 +356,7 @@ namespace GALSARIA {
             this.btnGamePreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGamePreset_.FlatAppearance.BorderSize = 0;
             this.btnGamePreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGamePreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGamePreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGamePreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGamePreset_.ForeColor = System.Drawing.Color.Orange;
@@ -375,7 +375,7 @@ namespace GALSARIA {
             this.btnDeleteChatMicPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnDeleteChatMicPreset_.FlatAppearance.BorderSize = 0;
             this.btnDeleteChatMicPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnDeleteChatMicPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnDeleteChatMicPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnDeleteChatMicPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDeleteChatMicPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDeleteChatMicPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -394,7 +394,7 @@ namespace GALSARIA {
             this.btnSaveChatMicPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnSaveChatMicPreset_.FlatAppearance.BorderSize = 0;
             this.btnSaveChatMicPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnSaveChatMicPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnSaveChatMicPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnSaveChatMicPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSaveChatMicPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSaveChatMicPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -413,7 +413,7 @@ namespace GALSARIA {
             this.btnChatPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnChatPreset_.FlatAppearance.BorderSize = 0;
             this.btnChatPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnChatPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnChatPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnChatPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnChatPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnChatPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -432,7 +432,7 @@ namespace GALSARIA {
             this.btnGlobalPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnGlobalPreset_.FlatAppearance.BorderSize = 0;
             this.btnGlobalPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnGlobalPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnGlobalPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnGlobalPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -451,7 +451,7 @@ namespace GALSARIA {
             this.btnDeleteGlobalPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnDeleteGlobalPreset_.FlatAppearance.BorderSize = 0;
             this.btnDeleteGlobalPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnDeleteGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnDeleteGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnDeleteGlobalPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDeleteGlobalPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDeleteGlobalPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -470,7 +470,7 @@ namespace GALSARIA {
             this.btnSaveGlobalPreset_.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnSaveGlobalPreset_.FlatAppearance.BorderSize = 0;
             this.btnSaveGlobalPreset_.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnSaveGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnSaveGlobalPreset_.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnSaveGlobalPreset_.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSaveGlobalPreset_.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSaveGlobalPreset_.ForeColor = System.Drawing.Color.Orange;
@@ -489,7 +489,7 @@ namespace GALSARIA {
             this.btnFindVoiceFile.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnFindVoiceFile.FlatAppearance.BorderSize = 0;
             this.btnFindVoiceFile.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnFindVoiceFile.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnFindVoiceFile.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnFindVoiceFile.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFindVoiceFile.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnFindVoiceFile.ForeColor = System.Drawing.Color.Orange;
@@ -507,7 +507,7 @@ namespace GALSARIA {
             this.btnFindFirmware.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnFindFirmware.FlatAppearance.BorderSize = 0;
             this.btnFindFirmware.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnFindFirmware.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnFindFirmware.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnFindFirmware.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFindFirmware.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnFindFirmware.ForeColor = System.Drawing.Color.Orange;
@@ -525,7 +525,7 @@ namespace GALSARIA {
             this.btnFindEEPROMFile.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.btnFindEEPROMFile.FlatAppearance.BorderSize = 0;
             this.btnFindEEPROMFile.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(96)))), ((int)(((byte)(96)))), ((int)(((byte)(96)))));
-            this.btnFindEEPROMFile.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(ComboBoxLength, ComboBoxLength, ComboBoxLength);
+            this.btnFindEEPROMFile.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.btnFindEEPROMFile.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFindEEPROMFile.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnFindEEPROMFile.ForeColor = System.Drawing.Color.Orange;

@@ -429,7 +429,7 @@ namespace GALSARIA
 
 				case "trkMicEngALCThreshold":
 				case "trkMasterALCThreshold":
-					dTemp = expFader(Range, count, ComboBoxLength, -32);
+					dTemp = expFader(Range, count, 32, -32);
 					strTemp = dTemp.ToString("f0") + "db";
 					break;
 

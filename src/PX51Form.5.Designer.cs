@@ -184,7 +184,7 @@ namespace GALSARIA
             label95.Location = new System.Drawing.Point(100, 255);
             label95.Name = "label95";
             label95.Size = new System.Drawing.Size(45, 12);
-            label95.TabIndex = ComboBoxLength;
+            label95.TabIndex = 32;
             label95.Text = "Normal";
             // 
             // label96
@@ -231,7 +231,7 @@ namespace GALSARIA
             trkMicEngPitchShiftMixer.Name = "trkMicEngPitchShiftMixer";
             trkMicEngPitchShiftMixer.Orientation = System.Windows.Forms.Orientation.Vertical;
             trkMicEngPitchShiftMixer.Size = new System.Drawing.Size(33, 250);
-            trkMicEngPitchShiftMixer.TabIndex = ComboBoxLength;
+            trkMicEngPitchShiftMixer.TabIndex = 32;
             trkMicEngPitchShiftMixer.TextTickStyle = System.Windows.Forms.TickStyle.None;
             trkMicEngPitchShiftMixer.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
             trkMicEngPitchShiftMixer.TickFrequency = 50;
@@ -966,7 +966,7 @@ namespace GALSARIA
             label161.Location = new System.Drawing.Point(154, 273);
             label161.Name = "label161";
             label161.Size = new System.Drawing.Size(40, 12);
-            label161.TabIndex = ComboBoxLength;
+            label161.TabIndex = 32;
             label161.Text = "MGain";
             // 
             // label162

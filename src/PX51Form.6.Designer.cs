@@ -720,7 +720,7 @@ namespace GALSARIA
             trkGameEngSonicLensHigh.Name = "trkGameEngSonicLensHigh";
             trkGameEngSonicLensHigh.Orientation = System.Windows.Forms.Orientation.Vertical;
             trkGameEngSonicLensHigh.Size = new System.Drawing.Size(33, 250);
-            trkGameEngSonicLensHigh.TabIndex = ComboBoxLength;
+            trkGameEngSonicLensHigh.TabIndex = 32;
             trkGameEngSonicLensHigh.TextTickStyle = System.Windows.Forms.TickStyle.None;
             trkGameEngSonicLensHigh.TickColor = System.Drawing.Color.FromArgb(148, 146, 148);
             trkGameEngSonicLensHigh.TickFrequency = 250;

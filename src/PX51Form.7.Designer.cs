@@ -316,7 +316,7 @@ namespace GALSARIA
             this.label120.Location = new System.Drawing.Point(193, 249);
             this.label120.Name = "label120";
             this.label120.Size = new System.Drawing.Size(24, 12);
-            this.label120.TabIndex = ComboBoxLength;
+            this.label120.TabIndex = 32;
             this.label120.Text = "Min";
             // 
             // label122
@@ -669,7 +669,7 @@ namespace GALSARIA
             this.label47.Font = new System.Drawing.Font("Arial Rounded MT Bold", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label47.Location = new System.Drawing.Point(367, 273);
             this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(ComboBoxLength, 12);
+            this.label47.Size = new System.Drawing.Size(32, 12);
             this.label47.TabIndex = 20;
             this.label47.Text = "7kHz";
             // 
@@ -1033,7 +1033,7 @@ namespace GALSARIA
             this.elsaviaGlobalEq1.Name = "elsaviaGlobalEq1";
             this.elsaviaGlobalEq1.Orientation = System.Windows.Forms.Orientation.Vertical;
             this.elsaviaGlobalEq1.Size = new System.Drawing.Size(36, 250);
-            this.elsaviaGlobalEq1.TabIndex = ComboBoxLength;
+            this.elsaviaGlobalEq1.TabIndex = 32;
             this.elsaviaGlobalEq1.TextTickStyle = System.Windows.Forms.TickStyle.None;
             this.elsaviaGlobalEq1.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));
             this.elsaviaGlobalEq1.TickFrequency = 2;

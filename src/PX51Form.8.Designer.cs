@@ -1067,7 +1067,7 @@ namespace GALSARIA
             this.trkNotch3Q.Name = "trkNotch3Q";
             this.trkNotch3Q.Orientation = System.Windows.Forms.Orientation.Vertical;
             this.trkNotch3Q.Size = new System.Drawing.Size(33, 250);
-            this.trkNotch3Q.TabIndex = ComboBoxLength;
+            this.trkNotch3Q.TabIndex = 32;
             this.trkNotch3Q.Tag = "0";
             this.trkNotch3Q.TextTickStyle = System.Windows.Forms.TickStyle.None;
             this.trkNotch3Q.TickColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(146)))), ((int)(((byte)(148)))));

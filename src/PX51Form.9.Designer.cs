@@ -531,7 +531,7 @@ namespace GALSARIA
             this.label143.Location = new System.Drawing.Point(85, 249);
             this.label143.Name = "label143";
             this.label143.Size = new System.Drawing.Size(24, 12);
-            this.label143.TabIndex = ComboBoxLength;
+            this.label143.TabIndex = 32;
             this.label143.Text = "Min";
             //
             //label144

@@ -47,7 +47,7 @@ namespace GALSARIA
             cbADCGain.Items.Add(new GainSetting("9.5db", 0x1d));
             cbADCGain.Items.Add(new GainSetting("9db", 0x1e));
             cbADCGain.Items.Add(new GainSetting("8.5db", 0x1f));
-            cbADCGain.Items.Add(new GainSetting("8db", ComboBoxLength));
+            cbADCGain.Items.Add(new GainSetting("8db", 0x20));
             cbADCGain.Items.Add(new GainSetting("7.5db", 0x21));
             cbADCGain.Items.Add(new GainSetting("7db", 0x22));
             cbADCGain.Items.Add(new GainSetting("6.5db", 0x23));
