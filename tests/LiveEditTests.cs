@@ -94,7 +94,7 @@ namespace GALSARIA.Tests
             var on = !Ui.Run(() => App.Control<CheckBox>("cbHRTF").Checked);
             Lands(() => Click("cbHRTF"), A.bothHRTF);
             Assert.Equal(on, Ui.Run(() => App.Control<CheckBox>("cbHRTF").Checked));
-            // each packet claims the words it carries: 6 a packet on the Sierra (slip 12)
+            // each packet claims the words it carries: 6 a packet on the Sierra
             var claimed = Ui.Run(() => App.Control<ListBox>("lstLogger").Items.Cast<string>().Skip(log).Select(l => Convert.ToInt32(l.Split(',')[4], 16)).ToList());
             int length = Entry(A.bothHRTF).length;
             Assert.Equal(Enumerable.Range(0, (length + 5) / 6).Select(i => 0x80 + Math.Min(6, length - 6 * i) - 1), claimed);
@@ -164,7 +164,7 @@ namespace GALSARIA.Tests
             App.Start();
             Lands(() => Tb("trkNotch1Freq").Value = 3500, A.harmonicNotch_Notch1);
             Lands(() => Tb("trkNotch1Q").Value = 10, A.harmonicNotch_Notch1);
-            // a notch's outer feed-forward words are 1/(1 + alpha) at the /2 headroom, just under 0x400000 (slip 19)
+            // a notch's outer feed-forward words are 1/(1 + alpha) at the /2 headroom, just under 0x400000
             var notch = Dsp(A.harmonicNotch_Notch1);
             Assert.Equal(notch[0], notch[4]);
             Assert.InRange(notch[4], 0x380000u, 0x400000u);

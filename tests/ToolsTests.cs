@@ -12,7 +12,7 @@ namespace GALSARIA.Tests
     /// </summary>
     public class ToolsTests
     {
-        // Job 4: each tick of the background timer reads the headset's diagnostics and the form follows them.
+        // Each tick of the background timer reads the headset's diagnostics and the form follows them.
         [Fact]
         public void BackgroundTimerFollowsTheHeadset()
         {
@@ -29,7 +29,7 @@ namespace GALSARIA.Tests
             Assert.Equal(9856, PX51Preset_Support.presetsGameBaseAddress);
         }
 
-        // Job 22: Refresh reads what the headset reports now; the 65-byte models report their battery.
+        // Refresh reads what the headset reports now; the 65-byte models report their battery.
         [Theory]
         [InlineData("Sierra", "3.3v")]
         [InlineData("XP510", "2.3v")]
@@ -49,7 +49,7 @@ namespace GALSARIA.Tests
             Assert.Equal(new[] { "2.1", "AB1234", "AB1234", battery, typeof(PX51Form).Assembly.GetName().Version.ToString() }, shown);
         }
 
-        // Job 23: the gain lists show what the headset holds and send a choice back to it; typing is refused.
+        // The gain lists show what the headset holds and send a choice back to it; typing is refused.
         [Fact]
         public void GainsAreReadAndSent()
         {
@@ -75,7 +75,7 @@ namespace GALSARIA.Tests
             Assert.Empty(Ui.Dialogs);
         }
 
-        // Job 24: the mic-mute alert box turns the headset's alert off and on.
+        // The mic-mute alert box turns the headset's alert off and on.
         [Fact]
         public void MicMuteAlertBoxSetsTheHeadset()
         {
@@ -90,7 +90,7 @@ namespace GALSARIA.Tests
             Assert.Equal(1, HeadsetStandIn.Current.MicMuteEnable);
         }
 
-        // Job 30: the Q only changes the form's MidQue; the mid-band words in DSP memory change at the next EQ move.
+        // The Q only changes the form's MidQue; the mid-band words in DSP memory change at the next EQ move.
         [Fact]
         public void MidBandQShapesTheNextEqMove()
         {
@@ -109,7 +109,7 @@ namespace GALSARIA.Tests
             Assert.Empty(Ui.Errors);
         }
 
-        // Job 31: the DSP memory dump writes all 742 words to "DSP CRAM.txt" in the working directory.
+        // The DSP memory dump writes all 742 words to "DSP CRAM.txt" in the working directory.
         [Theory]
         [InlineData("Sierra")]
         [InlineData("XP510")]
@@ -131,7 +131,7 @@ namespace GALSARIA.Tests
             Assert.Empty(Ui.Errors);
         }
 
-        // Job 32: preset N (1-based) is written as 24-bit words to ../SavedPresets/N_headset.txt.
+        // Preset N (1-based) is written as 24-bit words to ../SavedPresets/N_headset.txt.
         [Fact]
         public void ReadPresetWritesItsWords()
         {
@@ -151,7 +151,7 @@ namespace GALSARIA.Tests
             Assert.NotEqual("Error downloading data from headset", Ui.Run(() => App.Control<Label>("lblStatus").Text));
         }
 
-        // Job 33: the voice prompt id is read as hex and sent to the headset; a bad id is shown, not sent.
+        // The voice prompt id is read as hex and sent to the headset; a bad id is shown, not sent.
         [Fact]
         public void PlayVoicePromptSendsTheId()
         {
@@ -182,7 +182,7 @@ namespace GALSARIA.Tests
             Assert.True(Ui.Run(() => App.Control<Button>("button21").CanSelect));
         }
 
-        // Job 34: the EEPROM dump asks for a start and a length and writes ../EEPromCapture.xml.
+        // The EEPROM dump asks for a start and a length and writes ../EEPromCapture.xml.
         [Fact]
         public void EepromDumpWritesTheAskedBytes()
         {
@@ -209,7 +209,7 @@ namespace GALSARIA.Tests
             });
         }
 
-        // Job 35: button21 writes 768 bytes of 0xAA over the GUI block (0x4540 in headset mode).
+        // button21 writes 768 bytes of 0xAA over the GUI block (0x4540 in headset mode).
         [Fact]
         public void GuiTestPatternFillsTheGuiBlock()
         {
