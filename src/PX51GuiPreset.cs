@@ -65,12 +65,10 @@ namespace GALSARIA
 
         public PX51GuiPreset()
         {
-            // This builds a local struct and stores it in the guiEffects field. Apart from the
-            // version and the eight-byte notchRatios array, every number is zero and name is null.
-            GALSARIA_GUI_Effects galsaRia_GUI_Effects = new GALSARIA_GUI_Effects();
-            galsaRia_GUI_Effects.version = 256;
-            galsaRia_GUI_Effects.notchRatios = new byte[8];
-            this.guiEffects = galsaRia_GUI_Effects;
+            // Apart from the version and the eight-byte notchRatios array, every number in the
+            // guiEffects field is zero and name is null.
+            guiEffects.version = 256;
+            guiEffects.notchRatios = new byte[8];
 
         }
 
