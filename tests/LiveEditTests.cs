@@ -170,20 +170,10 @@ namespace GALSARIA.Tests
             Assert.InRange(notch[4], 0x380000u, 0x400000u);
             Lands(() => Tb("trkNotchMixer").Value = 50, A.harmonicNotchMixer);
 
-            Lands(() =>
-            {
-                var combo = App.Control<ComboBox>("cbNotch3Ratio");
-                Raise(combo, "OnEnter", EventArgs.Empty);
-                combo.SelectedIndex = 1;
-            }, A.harmonicNotch_Notch3);
+            Lands(() => Ratio("cbNotch3Ratio", 1), A.harmonicNotch_Notch3);
             Assert.False(Ui.Run(() => Tb("trkNotch3Freq").Enabled));
             // a harmonic above 20 kHz is refused: the combo goes back to None, the notch follows its own slider
-            Ui.Run(() =>
-            {
-                var combo = App.Control<ComboBox>("cbNotch4Ratio");
-                Raise(combo, "OnEnter", EventArgs.Empty);
-                combo.SelectedIndex = 5;
-            });
+            Ui.Run(() => Ratio("cbNotch4Ratio", 5));
             Assert.Single(Ui.Dialogs);
             Assert.Equal(0, Ui.Run(() => App.Control<ComboBox>("cbNotch4Ratio").SelectedIndex));
             Assert.True(Ui.Run(() => Tb("trkNotch4Freq").Enabled));
