@@ -809,7 +809,18 @@ namespace GALSARIA
 
 			if (!string.IsNullOrEmpty(voicePromptFileName))
 			{
-				rawVoicePromptData = File.ReadAllBytes(voicePromptFileName);
+				try
+				{
+					rawVoicePromptData = File.ReadAllBytes(voicePromptFileName);
+				}
+				catch (Exception ex)
+				{
+					SetButtonEnable(btnUpdateVoicePrompt, true);
+					if (voicePromptCancelWarning)
+						throw;
+					MessageBoxEx.Show(ex.Message);
+					return;
+				}
 
 				string extension = Path.GetExtension(voicePromptFileName);
 				if (extension == "") {

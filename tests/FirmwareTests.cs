@@ -86,6 +86,11 @@ namespace GALSARIA.Tests
             Ui.Run(() => { HeadsetStandIn.Detach(); App.Control<Button>("btnUpdateFirmware").PerformClick(); });
             Assert.StartsWith("Headset not attached!", Ui.Dialogs.Last());
             Assert.True(HeadsetStandIn.Current.Flash.All(b => b == 0xFF));
+
+            // a controller made without status callbacks reports the device's state, not a null callback
+            var boot = App.Field<ZalsavanHIDDevice>("_bootVHID");
+            var error = Assert.Throws<Exception>(() => new FirmwareController(boot, boot).resetPX5Mode());
+            Assert.Equal("Bootloader device not active for Reset command", error.Message);
         }
 
         [Fact]
@@ -132,6 +137,13 @@ namespace GALSARIA.Tests
                 App.Click("btnUpdateVoicePrompt");
                 Assert.StartsWith("Invalid Voice Prompt File.", Ui.Dialogs.Last());
             }
+            // a chosen file removed before the update: the error is shown and the button comes back
+            string gone = MakeFile("VPX51XP510_VoicePrompts_20150101.mem", 0x20000);
+            ChooseFile("btnFindVoiceFile", gone);
+            File.Delete(gone);
+            App.Click("btnUpdateVoicePrompt");
+            Assert.Contains("VPX51XP510_VoicePrompts_20150101.mem", Ui.Dialogs.Last());
+            Assert.True(Ui.Run(() => App.Control<Button>("btnUpdateVoicePrompt").Enabled));
             Assert.True(HeadsetStandIn.Current.VoiceImage.All(b => b == 0xFF));
         }
     }
