@@ -121,12 +121,12 @@ namespace GALSARIA
         #region updateParentFormProcedures
         private void ViewStatusText(string text)
         {
-            synchContext.Send(obj => statusText((text)), null);
+            synchContext?.Send(obj => statusText?.Invoke(text), null);
         }
 
         private void ViewProgressIndicator(int val)
         {
-            synchContext.Send(obj => pbUpdate((val)), null);
+            synchContext?.Send(obj => pbUpdate?.Invoke(val), null);
         }
 
         #endregion
