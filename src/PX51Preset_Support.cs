@@ -198,15 +198,15 @@ namespace GALSARIA
 
             if (buffer != null)
             {
-                if (buffer.Length > 0)
+                // A file shorter than PX51Effects gives the empty struct, as an unreadable one does;
+                // PtrToStructure would read past the pinned array.
+                if (buffer.Length >= Marshal.SizeOf(typeof(PX51Effects)))
                 {
                     try
                     {
                                          
                         handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
                         ptr = handle.AddrOfPinnedObject();
-                        // The buffer must be at least the size of PX51Effects, or PtrToStructure
-                        // reads past the pinned array.
                         retval = (PX51Effects)Marshal.PtrToStructure(ptr, typeof(PX51Effects));
                     }
                     catch (System.Exception ex)
@@ -441,12 +441,10 @@ namespace GALSARIA
 
         public bool ConvertGUIInfoIntoTextFile(uint id)
         {
-            StreamReader sr = new StreamReader("..\\SavedPresets\\GUIPreset"+id.ToString()+".px32gui");
-            char[] buffer = new char[sr.BaseStream.Length];
-            sr.Read(buffer, 0, buffer.Length);
+            byte[] buffer = File.ReadAllBytes("..\\SavedPresets\\GUIPreset"+id.ToString()+".px32gui");
             StreamWriter sw = new StreamWriter("..\\SavedPresets\\GUIPreset" + id.ToString() + ".px32gui.txt");
             sbyte b;
-            foreach (char c in buffer)
+            foreach (byte c in buffer)
             {
                 b=(sbyte)c;
                 sw.Write(b.ToString("X2"));
@@ -780,7 +778,7 @@ namespace GALSARIA
 
                 WriteEEPROMHIDPacket packet = new WriteEEPROMHIDPacket();
                 packet.TargetEEPromAddress = (ushort)targetAddress;
-                packet.Len = (byte)PX51HIDBlocks.sizeHIDBlock;
+                packet.Len = 64;
 
                 hid.writeRawReportToDevice(packet.DataPacket);
                 targetAddress += 64;

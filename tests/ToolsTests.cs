@@ -149,6 +149,11 @@ namespace GALSARIA.Tests
                 Assert.Equal(new[] { "123456", "aabbcc", "000077" }, new[] { lines[0], lines[1], lines[276] });
             });
             Assert.NotEqual("Error downloading data from headset", Ui.Run(() => App.Control<Label>("lblStatus").Text));
+
+            // a word file shorter than the effects gives the empty effects
+            string shortFile = Path.Combine(App.InstallDirectory, "short.txt");
+            File.WriteAllText(shortFile, "34120000");
+            Assert.Equal(0, App.Field<PX51Preset_Support>("px51PresetSupport").readCRAMFileIntoPX32EffectsStruct(shortFile).Dolby);
         }
 
         // The voice prompt id is read as hex and sent to the headset; a bad id is shown, not sent.
@@ -222,6 +227,15 @@ namespace GALSARIA.Tests
             Assert.True(eeprom.Skip(0x4540).Take(768).All(b => b == 0xAA));
             Assert.Equal(0, eeprom[0x4540 - 1]);
             Assert.Equal(0, eeprom[0x4540 + 768]);
+
+            // a saved GUI block is written out as hex, byte for byte
+            InWorkingDirectory(dir =>
+            {
+                Directory.CreateDirectory(Path.Combine(App.InstallDirectory, "SavedPresets"));
+                File.WriteAllBytes(Path.Combine(App.InstallDirectory, "SavedPresets", "GUIPreset1.px32gui"), new byte[] { 0xAA, 0x12, 0xFF });
+                Assert.True(App.Field<PX51Preset_Support>("px51PresetSupport").ConvertGUIInfoIntoTextFile(1));
+                Assert.Equal("AA12FF", File.ReadAllText(Path.Combine(App.InstallDirectory, "SavedPresets", "GUIPreset1.px32gui.txt")));
+            });
         }
 
         // Error paths: with the headset gone the tools say so and the gain lists show "Unavailable".
