@@ -16,7 +16,7 @@ namespace GALSARIA
 {
     public partial class PresetUpload : Form
     {
-        private string connStr = "server=203.0.113.10;database=selrimex;uid=webuser;pwd=YOUR_PASSWORD;";
+        private string connStr = GALSARIA.Properties.Settings.Default.PortalDatabaseConnection;
         private string connStrMySQL = GALSARIA.Properties.Settings.Default.PresetDatabaseConnection;
         private string userEmail = "";
         private int _presetType = -1;
